@@ -1,0 +1,6 @@
+namespace Infrastructure.Utils.Xml
+{
+    public class SystemXmlValidationOptions : XmlValidationOptions
+    {
+    }
+}

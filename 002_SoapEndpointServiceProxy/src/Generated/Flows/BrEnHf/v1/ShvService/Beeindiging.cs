@@ -1,0 +1,24 @@
+namespace SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0"), 
+    System.Runtime.Serialization.DataContractAttribute(Name="Beeindiging", Namespace="http://www.schuldenknooppunt.nl/flows/br_hf/v1")]
+    public partial class Beeindiging
+    {
+        
+        private BeeindigingAlgemeen AlgemeenField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public BeeindigingAlgemeen Algemeen
+        {
+            get
+            {
+                return this.AlgemeenField;
+            }
+            set
+            {
+                this.AlgemeenField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0"), 
+    System.Runtime.Serialization.DataContractAttribute(Name="BetaalvoorstelAntwoordAkkoordVorderingBetaalvoorstel", Namespace="http://www.schuldenknooppunt.nl/flows/br_hf/v1")]
+    public partial class BetaalvoorstelAntwoordAkkoordVorderingBetaalvoorstel : VorderingBasis
+    {
+        
+        private string RekeningnummerField;
+        
+        private string BetaalreferentieField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string Rekeningnummer
+        {
+            get
+            {
+                return this.RekeningnummerField;
+            }
+            set
+            {
+                this.RekeningnummerField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public string Betaalreferentie
+        {
+            get
+            {
+                return this.BetaalreferentieField;
+            }
+            set
+            {
+                this.BetaalreferentieField = value;
+            }
+        }
+    }
+}

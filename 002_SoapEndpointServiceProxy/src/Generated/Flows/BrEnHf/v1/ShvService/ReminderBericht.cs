@@ -1,0 +1,24 @@
+namespace SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0"), 
+    System.Runtime.Serialization.DataContractAttribute(Name="ReminderBericht", Namespace="http://www.schuldenknooppunt.nl/flows/br_hf/v1")]
+    public partial class ReminderBericht
+    {
+        
+        private ReminderBerichtAlgemeen AlgemeenField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public ReminderBerichtAlgemeen Algemeen
+        {
+            get
+            {
+                return this.AlgemeenField;
+            }
+            set
+            {
+                this.AlgemeenField = value;
+            }
+        }
+    }
+}

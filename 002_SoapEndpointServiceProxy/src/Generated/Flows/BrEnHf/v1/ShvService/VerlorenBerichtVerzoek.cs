@@ -1,0 +1,9 @@
+namespace SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0"), 
+    System.Runtime.Serialization.DataContractAttribute(Name="VerlorenBerichtVerzoek", Namespace="http://www.schuldenknooppunt.nl/flows/br_hf/v1")]
+    public partial class VerlorenBerichtVerzoek
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using AutoMapper;
+using SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService;
+using SoapEndpoint.Service.Proxy.Models.Flows;
+using SoapEndpoint.Service.Proxy.Models.Systeem;
+
+// ReSharper disable once CheckNamespace
+namespace SoapEndpoint.Service.Proxy.ServiceProxies.Flows.Bewindvoering.v1;
+
+public class ShvProxy : IMessageProxy<BerichtType>
+{
+    private readonly IMapper _mapper;
+    private readonly ISoapShvService _service;
+
+    public ShvProxy(IMapper mapper, ISoapShvService service)
+    {
+        _mapper = mapper;
+        _service = service;
+    }
+
+    /// <inheritdoc />
+    public async Task<ShvKnooppuntBerichtBevestigingModel> SendMessageAsync(
+        BerichtHeaderModel header,
+        BerichtModel<BerichtType> bericht)
+    {
+        var request = new SendMessageRequest
+        {
+            bericht = _mapper.Map<ShvBericht>(bericht),
+            Header = _mapper.Map<BerichtHeaderSHV>(header)
+        };
+        var response = await _service.SendMessageAsync(request);
+
+        return _mapper.Map<ShvKnooppuntBerichtBevestigingModel>(response.SendMessageResult);
+    }
+}

@@ -1,0 +1,22 @@
+using System.Diagnostics;
+using System.ServiceModel;
+using System.CodeDom.Compiler;
+
+namespace SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SendSaldoverzoekZorgResponse", WrapperNamespace="http://www.schuldenknooppunt.nl/services/flows/inventarisatie/v1", IsWrapped=true)]
+    public class SendSaldoverzoekZorgResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.schuldenknooppunt.nl/services/flows/inventarisatie/v1", Order=0)]
+        public SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService.ShvKnooppuntBerichtBevestiging SendSaldoverzoekZorgResult;
+        
+        public SendSaldoverzoekZorgResponse() {
+        }
+        
+        public SendSaldoverzoekZorgResponse(SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService.ShvKnooppuntBerichtBevestiging SendSaldoverzoekZorgResult) {
+            this.SendSaldoverzoekZorgResult = SendSaldoverzoekZorgResult;
+        }
+    }
+}

@@ -1,0 +1,90 @@
+namespace SoapEndpoint.Service.Systeem.v1.MessageBoxService {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MessageboxBerichtinformatie", Namespace="http://www.schuldenknooppunt.nl/v1")]
+    public class MessageboxBerichtinformatie {
+        
+        private System.Nullable<System.Guid> BatchReferentieField;
+        
+        private System.Nullable<System.DateTime> AangemaaktOpField;
+        
+        private System.Nullable<System.DateTime> GeldigTotField;
+        
+        private long AantalNieuweBerichtenBuitenBatchField;
+        
+        private long AantalBerichtenInBatchField;
+        
+        private SoapEndpoint.Service.Systeem.v1.MessageBoxService.MessageboxBerichtinformatie.BerichtenType BerichtenField;
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> BatchReferentie {
+            get {
+                return this.BatchReferentieField;
+            }
+            set {
+                this.BatchReferentieField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public System.Nullable<System.DateTime> AangemaaktOp {
+            get {
+                return this.AangemaaktOpField;
+            }
+            set {
+                this.AangemaaktOpField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public System.Nullable<System.DateTime> GeldigTot {
+            get {
+                return this.GeldigTotField;
+            }
+            set {
+                this.GeldigTotField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public long AantalNieuweBerichtenBuitenBatch {
+            get {
+                return this.AantalNieuweBerichtenBuitenBatchField;
+            }
+            set {
+                this.AantalNieuweBerichtenBuitenBatchField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public long AantalBerichtenInBatch {
+            get {
+                return this.AantalBerichtenInBatchField;
+            }
+            set {
+                this.AantalBerichtenInBatchField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=5)]
+        public SoapEndpoint.Service.Systeem.v1.MessageBoxService.MessageboxBerichtinformatie.BerichtenType Berichten {
+            get {
+                return this.BerichtenField;
+            }
+            set {
+                this.BerichtenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+        [System.Runtime.Serialization.CollectionDataContractAttribute(Name="MessageboxBerichtinformatie.BerichtenType", Namespace="http://www.schuldenknooppunt.nl/v1", ItemName="Bericht")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class BerichtenType : System.Collections.Generic.List<SoapEndpoint.Service.Systeem.v1.MessageBoxService.MessageboxBericht> {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SoapEndpoint.Service.Proxy.Models.Flows;
+
+public record HeaderContext(
+    Guid ConversationReference,
+    Guid? ReceiverReference,
+    FlowType FlowType,
+    Version FlowVersion);

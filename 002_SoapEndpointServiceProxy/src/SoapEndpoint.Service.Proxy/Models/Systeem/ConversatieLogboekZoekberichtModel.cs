@@ -1,0 +1,6 @@
+namespace SoapEndpoint.Service.Proxy.Models.Systeem;
+
+public class ConversatieLogboekZoekberichtModel
+{
+    public Guid? Referentienummer { get; set; }
+}

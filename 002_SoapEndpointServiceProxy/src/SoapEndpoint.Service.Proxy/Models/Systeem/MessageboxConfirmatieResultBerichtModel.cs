@@ -1,0 +1,6 @@
+namespace SoapEndpoint.Service.Proxy.Models.Systeem;
+
+public class MessageboxConfirmatieResultBerichtModel
+{
+    public long Aantal { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace SoapEndpoint.Service.Systeem.v2.AddressService {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="Versies", Namespace="http://www.schuldenknooppunt.nl/systeem/v2", ItemName="Versie")]
+    public class Versies : System.Collections.Generic.List<string> {
+    }
+}

@@ -1,0 +1,380 @@
+namespace SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService {
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ShvPeriodeVertraging", Namespace="http://www.schuldenknooppunt.nl/flows/pauze_signaal/v1")]
+    public enum ShvPeriodeVertraging : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Geen = 0,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="1 maand")]
+        _1maand = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="2 maanden")]
+        _2maanden = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="3 maanden")]
+        _3maanden = 3,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="6 maanden")]
+        _6maanden = 6,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Meer dan 6 maanden")]
+        Meerdan6maanden = 99,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BerichtType", Namespace="http://www.schuldenknooppunt.nl/flows/pauze_signaal/v1")]
+    public enum BerichtType : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Kennisgeving = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_KennisgevingPubliek = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_GeenMedewerking = 3,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_KennisgevingAntwoord = 4,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Beeindiging = 5,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Vervolgtraject = 6,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_StatusberichtShv = 7,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_Statusverzoek = 8,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_ReminderBericht = 9,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SYS_AfleverBericht = 100,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SYS_FoutBericht = 400,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ShvKnooppuntFoutcode", Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
+    public enum ShvKnooppuntFoutcode : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichtbody is niet conform schema")]
+        Berichtbodyisnietconformschema = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichtheader is niet conform schema")]
+        Berichtheaderisnietconformschema = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende afzender")]
+        Onbekendeafzender = 3,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende ontvanger")]
+        Onbekendeontvanger = 4,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Referentienummer niet uniek")]
+        Referentienummernietuniek = 5,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer ontbreekt")]
+        CrossReferentienummerontbreekt = 6,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer incorrect")]
+        CrossReferentienummerincorrect = 7,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer verwijst naar bericht uit verkeerde conversatie")]
+        CrossReferentienummerverwijstnaarberichtuitverkeerdeconversatie = 8,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer niet toegestaan")]
+        CrossReferentienummerniettoegestaan = 9,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekend bericht type")]
+        Onbekendberichttype = 10,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bericht type mag geen nieuwe conversatie starten")]
+        Berichttypemaggeennieuweconversatiestarten = 11,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Afzender en ontvanger gelijk")]
+        Afzenderenontvangergelijk = 12,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Reactie op eigen bericht")]
+        Reactieopeigenbericht = 13,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Incorrect bericht type voor het crossReferentienummer")]
+        IncorrectberichttypevoorhetcrossReferentienummer = 14,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichttype niet toegestaan voor organisatietype")]
+        Berichttypeniettoegestaanvoororganisatietype = 15,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende conversatie")]
+        Onbekendeconversatie = 16,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Afzender geblokkeerd")]
+        Afzendergeblokkeerd = 17,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Ontvanger geblokkeerd")]
+        Ontvangergeblokkeerd = 18,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Incorrect berichttype voor sector van ontvanger")]
+        Incorrectberichttypevoorsectorvanontvanger = 19,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichttype niet toegestaan voor de huidige staat van de conversatie")]
+        Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie = 20,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichttype niet toegestaan om te versturen met onbevestigde berichten van de ontvange" +
+            "r")]
+        Berichttypeniettoegestaanomteversturenmetonbevestigdeberichtenvandeontvanger = 21,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende versie")]
+        Onbekendeversie = 22,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie niet ondersteund door service")]
+        Versienietondersteunddoorservice = 23,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie niet ondersteund door ontvanger")]
+        Versienietondersteunddoorontvanger = 24,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie kan niet meer gebruikt worden om nieuwe conversaties mee te starten")]
+        Versiekannietmeergebruiktwordenomnieuweconversatiesmeetestarten = 25,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie is verlopen en kan niet meer gebruikt worden")]
+        Versieisverlopenenkannietmeergebruiktworden = 26,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie kan niet gebruikt worden om de conversatie te hervatten")]
+        Versiekannietgebruiktwordenomdeconversatietehervatten = 27,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Standaard akkoord met BVA is niet toegestaan omdat SHV geen BELRATRO lid is")]
+        StandaardakkoordmetBVAisniettoegestaanomdatSHVgeenNVVKlidis = 28,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Standaard akkoord is niet toegestaan omdat collectief schuldregelen niet voor beide " +
+            "organisatie is ingeschakeld")]
+        Standaardakkoordisniettoegestaanomdatcollectiefschuldregelennietvoorbeideorganisatieisingeschakeld = 29,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Er is al eerder op het bericht geantwoord")]
+        Erisaleerderophetberichtgeantwoord = 30,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Flow niet ondersteund door ontvanger")]
+        Flownietondersteunddoorontvanger = 31,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Flow versie niet ondersteund door ontvanger")]
+        Flowversienietondersteunddoorontvanger = 32,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Flow niet ondersteund door afzender")]
+        Flownietondersteunddoorafzender = 33,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Flow versie niet ondersteund door afzender")]
+        Flowversienietondersteunddoorafzender = 34,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bijlage niet ondersteund door afzender")]
+        Bijlagenietondersteunddoorafzender = 35,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bijlage niet ondersteund voor flow type")]
+        Bijlagenietondersteundvoorflowtype = 36,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bijlage niet ondersteund voor bericht type")]
+        Bijlagenietondersteundvoorberichttype = 37,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bijlage niet ondersteund door ontvanger")]
+        Bijlagenietondersteunddoorontvanger = 38,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bijlage verplicht voor bericht")]
+        Bijlageverplichtvoorbericht = 39,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bijlage niet in juiste formaat")]
+        Bijlagenietinjuisteformaat = 40,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bijlage data is invalide Base64")]
+        BijlagedataisinvalideBase64 = 41,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Ontvanger niet in staat bericht te ontvangen")]
+        Ontvangernietinstaatberichtteontvangen = 42,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Afzender niet in staat bericht te versturen")]
+        Afzendernietinstaatberichtteversturen = 43,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Deze organisatie heeft er voor gekozen om op dit moment nog geen berichten van uw o" +
+            "rganisatie te ontvangen.")]
+        Dezeorganisatieheeftervoorgekozenomopditmomentnoggeenberichtenvanuworganisatieteontvangen = 44,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Afzender en ontvanger mogen niet van hetzelfde organisatie type zijn.")]
+        Afzenderenontvangermogennietvanhetzelfdeorganisatietypezijn = 45,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bericht bevat teveel bijlages")]
+        Berichtbevatteveelbijlages = 46,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bericht vervallen omdat het is opgevolgd door een nieuw bericht")]
+        Berichtvervallenomdathetisopgevolgddooreennieuwbericht = 47,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bericht type niet toegestaan voor organisatie")]
+        Berichttypeniettoegestaanvoororganisatie = 48,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende fout")]
+        Onbekendefout = 100,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ShvStatus", Namespace="http://www.schuldenknooppunt.nl/flows/pauze_signaal/v1")]
+    public enum ShvStatus : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Lopend = 0,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Uitstel/opschorting ivm life event")]
+        Uitstelopschortingivmlifeevent = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Uitstel/opschorting ivm medische oorzaak")]
+        Uitstelopschortingivmmedischeoorzaak = 2,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Toelichting", Namespace="http://www.schuldenknooppunt.nl/flows/pauze_signaal/v1")]
+    public enum Toelichting : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Op verzoek klant beëindigd")]
+        Opverzoekklantbeëindigd = 0,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Verhuisd = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Overlijden = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Voldoet onvoldoende aan informatieplicht/ medewerkingsplicht")]
+        Voldoetonvoldoendeaaninformatieplichtmedewerkingsplicht = 3,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Vordering afbetaald")]
+        Vorderingafbetaald = 4,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Vervolg", Namespace="http://www.schuldenknooppunt.nl/flows/pauze_signaal/v1")]
+    public enum Vervolg : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Betalingsregeling = 0,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Schuldregeling = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DFD = 2,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Geslacht", Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
+    public enum Geslacht : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Onbekend = 0,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Vrouw = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Man = 2,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BerichtExtensieType", Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
+    public enum BerichtExtensieType : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        pdf = 1,
+    }
+}

@@ -1,0 +1,157 @@
+namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.SeService {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ShvKnooppuntFoutcode", Namespace="http://www.schuldenknooppunt.nl/v1")]
+    public enum ShvKnooppuntFoutcode : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichtbody is niet conform schema")]
+        Berichtbodyisnietconformschema = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichtheader is niet conform schema")]
+        Berichtheaderisnietconformschema = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende afzender")]
+        Onbekendeafzender = 3,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende ontvanger")]
+        Onbekendeontvanger = 4,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Referentienummer niet uniek")]
+        Referentienummernietuniek = 5,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer ontbreekt")]
+        CrossReferentienummerontbreekt = 6,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer incorrect")]
+        CrossReferentienummerincorrect = 7,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer verwijst naar bericht uit verkeerde conversatie")]
+        CrossReferentienummerverwijstnaarberichtuitverkeerdeconversatie = 8,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="CrossReferentienummer niet toegestaan")]
+        CrossReferentienummerniettoegestaan = 9,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekend bericht type")]
+        Onbekendberichttype = 10,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Bericht type mag geen nieuwe conversatie starten")]
+        Berichttypemaggeennieuweconversatiestarten = 11,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Afzender en ontvanger gelijk")]
+        Afzenderenontvangergelijk = 12,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Reactie op eigen bericht")]
+        Reactieopeigenbericht = 13,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Incorrect bericht type voor het crossReferentienummer")]
+        IncorrectberichttypevoorhetcrossReferentienummer = 14,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichttype niet toegestaan voor organisatietype")]
+        Berichttypeniettoegestaanvoororganisatietype = 15,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende conversatie")]
+        Onbekendeconversatie = 16,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Afzender geblokkeerd")]
+        Afzendergeblokkeerd = 17,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Ontvanger geblokkeerd")]
+        Ontvangergeblokkeerd = 18,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Incorrect berichttype voor sector van ontvanger")]
+        Incorrectberichttypevoorsectorvanontvanger = 19,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichttype niet toegestaan voor de huidige staat van de conversatie")]
+        Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie = 20,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Berichttype niet toegestaan om te versturen met onbevestigde berichten van de " +
+            "ontvanger")]
+        Berichttypeniettoegestaanomteversturenmetonbevestigdeberichtenvandeontvanger = 21,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende versie")]
+        Onbekendeversie = 22,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie niet ondersteund door service")]
+        Versienietondersteunddoorservice = 23,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie niet ondersteund door ontvanger")]
+        Versienietondersteunddoorontvanger = 24,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie kan niet meer gebruikt worden om nieuwe conversaties mee te starten")]
+        Versiekannietmeergebruiktwordenomnieuweconversatiesmeetestarten = 25,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie is verlopen en kan niet meer gebruikt worden")]
+        Versieisverlopenenkannietmeergebruiktworden = 26,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Versie kan niet gebruikt worden om de conversatie te hervatten")]
+        Versiekannietgebruiktwordenomdeconversatietehervatten = 27,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Standaard akkoord met BVA is niet toegestaan omdat SHV geen BELRATRO lid is")]
+        StandaardakkoordmetBVAisniettoegestaanomdatSHVgeenNVVKlidis = 28,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Standaard akkoord is niet toegestaan omdat collectief schuldregelen niet voor" +
+            " beide organisatie is ingeschakeld")]
+        Standaardakkoordisniettoegestaanomdatcollectiefschuldregelennietvoorbeideorganisatieisingeschakeld = 29,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Onbekende fout")]
+        Onbekendefout = 100,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VoorstelRedenAfwijzing", Namespace="http://www.schuldenknooppunt.nl/v1")]
+    public enum VoorstelRedenAfwijzing : int {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Te laag aanbod")]
+        Telaagaanbod = 0,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Klant kan in potentie meer opbrengen")]
+        Klantkaninpotentiemeeropbrengen = 1,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Te weinig vertrouwen in klant")]
+        Teweinigvertrouweninklant = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Voorkeur voor Wsnp")]
+        VoorkeurvoorWsnp = 3,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Nieuwe schulden")]
+        Nieuweschulden = 4,
+    }
+}

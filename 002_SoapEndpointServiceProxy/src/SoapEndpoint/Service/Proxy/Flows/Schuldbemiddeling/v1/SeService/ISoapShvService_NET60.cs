@@ -1,0 +1,2 @@
+namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.SeService {
+}

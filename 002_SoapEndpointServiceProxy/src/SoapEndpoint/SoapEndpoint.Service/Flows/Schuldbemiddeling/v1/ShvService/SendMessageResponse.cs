@@ -1,0 +1,18 @@
+namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.ShvService {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SendMessageResponse", WrapperNamespace="http://www.schuldenknooppunt.nl/services/v1", IsWrapped=true)]
+    public class SendMessageResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.schuldenknooppunt.nl/services/v1", Order=0)]
+        public ShvKnooppuntBerichtBevestiging SendMessageResult;
+        
+        public SendMessageResponse() {
+        }
+        
+        public SendMessageResponse(ShvKnooppuntBerichtBevestiging SendMessageResult) {
+            this.SendMessageResult = SendMessageResult;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace SoapEndpoint.Service.Flows.VroegSignaal.v1.SeService {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Label", Namespace="http://www.schuldenknooppunt.nl/flows/vroeg_signaal/v1")]
+    public enum Label {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Inkomstenbelasting = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Omzetbelasting = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Motorrijtuigenbelasting = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Loonbelasting = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Inkomensafhankelijke bijdrage zorgverzekering")]
+        Inkomensafhankelijkebijdragezorgverzekering = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Huurtoeslag = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Zorgtoeslag = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Kinderopvangtoeslag = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="Kindgebonden budget")]
+        Kindgebondenbudget = 9,
+    }
+}

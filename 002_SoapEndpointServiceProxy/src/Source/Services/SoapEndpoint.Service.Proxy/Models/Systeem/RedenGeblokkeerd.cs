@@ -1,0 +1,11 @@
+namespace SoapEndpoint.Service.Proxy.Models.Systeem
+{
+    /// <remarks/>
+    public enum RedenGeblokkeerd
+    {
+        Overig = 0,
+        Faillissement = 1,
+        Gefuseerd = 2,
+        RegelsOvertreden = 3,
+    }
+}

@@ -1,0 +1,19 @@
+namespace SoapEndpoint.Service.Flows.SbEnSk.v1.SeService
+{
+    [System.Runtime.Serialization.DataContractAttribute(Name="SeTermijn", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    public enum SeTermijn
+    {
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Geen = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="1 week")]
+        _1week = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="2 weken")]
+        _2weken = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute(Value="1 maand")]
+        _1maand = 3,
+    }
+}

@@ -1,0 +1,22 @@
+namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.SeService;
+
+[System.Diagnostics.DebuggerStepThrough()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+[System.Runtime.Serialization.DataContractAttribute(Name="SchuldOnbekendBijSE", Namespace="http://www.schuldenknooppunt.nl/v1")]
+public partial class SchuldOnbekendBijSE
+{
+    private string FactuurnummerSEVolgensSHVField;
+
+    [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, IsRequired=true)]
+    public string FactuurnummerSEVolgensSHV
+    {
+        get
+        {
+            return this.FactuurnummerSEVolgensSHVField;
+        }
+        set
+        {
+            this.FactuurnummerSEVolgensSHVField = value;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.SeService;
+
+[System.Diagnostics.DebuggerStepThrough()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+[System.ServiceModel.MessageContractAttribute(WrapperName = "SendKlantOnbekendResponse", WrapperNamespace = "http://www.schuldenknooppunt.nl/services/v1", IsWrapped = true)]
+public partial class SendKlantOnbekendResponse
+{
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.schuldenknooppunt.nl/services/v1", Order=0)]
+    public ShvKnooppuntBerichtBevestiging SendKlantOnbekendResult;
+    
+    public SendKlantOnbekendResponse()
+    {
+    }
+
+    public SendKlantOnbekendResponse(ShvKnooppuntBerichtBevestiging SendKlantOnbekendResult)
+    {
+        this.SendKlantOnbekendResult = SendKlantOnbekendResult;
+    }
+}

@@ -1,0 +1,3 @@
+namespace SoapEndpoint.Service.Flows.PauzeSignaal3.v1.ShvService
+{
+}

@@ -1,0 +1,128 @@
+namespace SoapEndpoint.Service.Flows.SbEnSk.v1.LogbookService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BerichtType", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    public enum BerichtType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Kennisgeving = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_KennisgevingPubliek = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Saldoverzoek = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_SaldoverzoekNuts = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_SaldoverzoekPubliek = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_SaldoverzoekZorg = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Betaalvoorstel = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_RegelingGeaccordeerd = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Heroverweging = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_Beeindiging = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_ReminderBericht = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_StatusberichtShv = 12,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_VerlorenBerichtVerzoek = 13,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SHV_BetaalvoorstelVtlb = 23,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_VerlorenBerichtVerzoek = SHV_VerlorenBerichtVerzoek,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_GeenMedewerking = 14,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_SaldoverzoekAntwoord = 15,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_KennisgevingAntwoord = 16,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_SaldoverzoekAntwoordVoorafAkkoord = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_BetaalvoorstelAntwoordAkkoord = 18,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_BetaalvoorstelAntwoordNietAkkoord = 19,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_Statusverzoek = 20,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_StatusberichtSe = 21,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SE_VtlbVerzoek = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SYS_AfleverBericht = 100,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SYS_FoutBericht = 400,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ConversatieStaat", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    public enum ConversatieStaat : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Start = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Eind = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        KlantGemeldVoorShv = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StabilisatiefaseGestart = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InAfwachtingVanSaldoverzoekAntwoord = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InAfwachtingVanBetaalvoorstel = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InAfwachtingVanBetaalvoorstelAntwoord = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InAfwachtingVanBetaalvoorstelResultaat = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InAfwachtingVanBetaalvoorstelResultaatNietAkkoord = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InAfwachtingVanRegelingResultaat = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StabilisatiefaseBevestigd = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InAfwachtingVanVtlbAntwoord = 11,
+    }
+}

@@ -1,0 +1,2 @@
+namespace SoapEndpoint.Service.Flows.SbEnSk.v1.LogbookService {
+}

@@ -1,0 +1,2 @@
+namespace SoapEndpoint.Service.Flows.ShvSignaal.v1.LogbookService {
+}

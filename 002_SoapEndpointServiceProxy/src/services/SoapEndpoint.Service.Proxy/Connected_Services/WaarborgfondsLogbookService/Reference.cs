@@ -1,0 +1,3 @@
+namespace SoapEndpoint.Service.Flows.Waarborgfonds.v1.LogbookService
+{
+}

@@ -1,0 +1,51 @@
+using SoapEndpoint.Service.Flows.Waarborgfonds.v1;
+using SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds;
+
+namespace SoapEndpoint.Tester.Scenario.Implementations.Waarborgfonds
+{
+    public class OtherScenarios : WaarborgfondsScenarioBase
+    {
+        #region Constructors
+
+        #endregion
+
+        #region Public Properties
+
+        public override string Name => "Overige";
+
+        #endregion
+
+        #region Protected Methods
+
+        protected override async Task ExecuteAsync()
+        {
+            StartNewScenario("Saneringkrediet Informatie Aanvraag");
+            await Manager.SE_FlowAsync(Conversation,
+                                       null,
+                                       new SeFlowItem(ShvService.BerichtType.SE_InformatieAanvraag,
+                                                      ShvService.BerichtType.SE_Infomatie_Antwoord,
+                                                      false));
+
+            StartNewScenario("Borgstelling ingetrokken");
+            await Manager.SE_FlowAsync(Conversation,
+                                       null,
+                                       new SeFlowItem(ShvService.BerichtType.SE_Notification,
+                                                      true));
+
+            StartNewScenario("Waarborgfonds Foutbericht");
+            await Manager.SHV_FlowAsync(Conversation,
+                                        null,
+                                        new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgsteling_Kennisgeving));
+
+            await Manager.SE_FlowAsync(Conversation,
+                                       null,
+                                       new SeFlowItem(ShvService.BerichtType.SE_MessageStatusResult, false));
+
+            await Manager.SHV_FlowAsync(Conversation,
+                                        null,
+                                        new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgsteling_Kennisgeving));
+        }
+
+        #endregion
+    }
+}

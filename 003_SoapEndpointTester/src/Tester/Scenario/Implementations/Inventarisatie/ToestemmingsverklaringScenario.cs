@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using SoapEndpoint.Service.Proxy.Models.Systeem;
+using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
+using SoapEndpoint.Tester.Scenario.Flow.Inventarisatie;
+
+namespace SoapEndpoint.Tester.Scenario.Implementations.Inventarisatie;
+
+public class ToestemmingsverklaringScenario : InventarisatieScenarioBase
+{
+    public override string Name
+    {
+        get { return "Toestemmingsverklaring scenario"; }
+    }
+
+    public override AdresboekOrganisatieModel ShvOrganization
+    {
+        get
+        {
+            return Manager.Organizations.SingleOrDefault(p =>
+                p.Referentienummer.ToString().Equals(Program.Configuration["ShvRequiresStatementOfConsentTestOrganizationReference"], StringComparison.CurrentCultureIgnoreCase));
+        }
+    }
+    protected override async Task ExecuteAsync()
+    {
+        StartNewScenario("Saldoverzoek met bijlage");
+
+        await Manager.SHV_FlowAsync<ShvService.BerichtType>(Conversation, null,
+           new ShvFlowItem(
+               ShvService.BerichtType.AanvraagSaldoSEESB, ShvService.BerichtType.AntwoordSaldoSEESB,
+               includeAttachments: true
+           )
+       );
+
+        StartNewScenario("Zonder bijlage");
+        await Manager.SHV_SendIncorrectMessageAsync
+        <
+            ShvService.BerichtType, 
+            ShvKnooppuntFoutcode
+        >(
+            Conversation, 
+            ShvService.BerichtType.AanvraagSaldoSEESB, 
+            null,
+            ShvKnooppuntFoutcode.UVW_TOESTEMMING_VERPLICHT);
+
+        StartNewScenario("Invalide base64 data");
+
+        BijlageModel attachment = new BijlageModel
+        {
+            Data = System.Text.Encoding.ASCII.GetBytes("test123")
+        };
+
+        await Manager.SHV_SendIncorrectMessageAsync
+        <
+            ShvService.BerichtType,
+            ShvKnooppuntFoutcode
+        >(
+            Conversation,
+            ShvService.BerichtType.AanvraagSaldoSEESB,
+            null,
+            new List<BijlageModel> {attachment},
+            ShvKnooppuntFoutcode.UVW_BIJLAGE_NIET_LEESBAAR);
+        
+        StartNewScenario("Invalide bestandsformaat");
+        attachment = new BijlageModel
+        {
+            Data = System.Text.Encoding.ASCII.GetBytes("dGVzdA==")
+        };
+
+        await Manager.SHV_SendIncorrectMessageAsync
+        <
+            ShvService.BerichtType,
+            ShvKnooppuntFoutcode
+        >(
+            Conversation,
+            ShvService.BerichtType.AanvraagSaldoSEESB,
+            null,
+            new List<BijlageModel> { attachment },
+            ShvKnooppuntFoutcode.UVW_BIJLAGE_ONGELDIG);
+    }
+}

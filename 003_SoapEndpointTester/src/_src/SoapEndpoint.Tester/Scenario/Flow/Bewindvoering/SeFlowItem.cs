@@ -1,0 +1,28 @@
+using Contracts.Generated.Flows.Schuldbemiddeling.v1;
+
+namespace SoapEndpoint.Tester.Scenario.Flow.Bewindvoering
+{
+    public class SeFlowItem : SeFlowItemBase<Service.Flows.Bewindvoering.v1.ShvService.BerichtType>
+    {
+        public SeFlowItem(Service.Flows.Bewindvoering.v1.ShvService.BerichtType seType
+                         ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType shvType)
+            : base(seType
+                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,shvType
+                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,false
+                  ,false)
+        {
+        }
+
+        public SeFlowItem(Service.Flows.Bewindvoering.v1.ShvService.BerichtType seType)
+            : base(seType
+                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,false
+                  ,false)
+        {
+        }
+    }
+}

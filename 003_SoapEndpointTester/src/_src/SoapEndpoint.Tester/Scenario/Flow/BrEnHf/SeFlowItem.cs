@@ -1,0 +1,28 @@
+using Contracts.Generated.Flows.Schuldbemiddeling.v1;
+
+namespace SoapEndpoint.Tester.Scenario.Flow.BrEnHf
+{
+    public class SeFlowItem : SeFlowItemBase<Service.Flows.BrEnHf.v1.ShvService.BerichtType>
+    {
+        public SeFlowItem(Service.Flows.BrEnHf.v1.ShvService.BerichtType seType
+                         ,Service.Flows.BrEnHf.v1.ShvService.BerichtType shvType)
+            : base(seType
+                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,shvType
+                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,false
+                  ,false)
+        {
+        }
+
+        public SeFlowItem(Service.Flows.BrEnHf.v1.ShvService.BerichtType seType)
+            : base(seType
+                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,false
+                  ,false)
+        {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Contracts.Generated.Flows.Schuldbemiddeling.v1;
+
+namespace SoapEndpoint.Tester.Scenario.Flow.Schuldbemiddeling
+{
+    public class SeFlowItem : SeFlowItemBase<Service.Systeem.v1.LogbookService.Berichttype>
+    {
+        public SeFlowItem(Service.Systeem.v1.LogbookService.Berichttype seType,
+                          Service.Systeem.v1.LogbookService.Berichttype shvType)
+                : base(seType
+                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                      ,shvType
+                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                      ,false
+                      ,false)
+        {
+        }
+
+
+        public SeFlowItem(Service.Systeem.v1.LogbookService.Berichttype seType)
+                : base(seType
+                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
+                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
+                      ,false
+                      ,false)
+        {
+        }
+    }
+}

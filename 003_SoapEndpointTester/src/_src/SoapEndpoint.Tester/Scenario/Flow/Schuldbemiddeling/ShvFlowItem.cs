@@ -1,0 +1,28 @@
+using Contracts.Generated.Flows.Schuldbemiddeling.v1;
+
+namespace SoapEndpoint.Tester.Scenario.Flow.Schuldbemiddeling
+{
+    public class ShvFlowItem : ShvFlowItemBase<Service.Systeem.v1.LogbookService.Berichttype>
+    {
+        public ShvFlowItem(Service.Systeem.v1.LogbookService.Berichttype shvType)
+            : base(shvType
+                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
+                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
+                  ,false
+                  ,false)
+        {
+        }
+
+        public ShvFlowItem(Service.Systeem.v1.LogbookService.Berichttype shvType
+                          ,Service.Systeem.v1.LogbookService.Berichttype seType)
+            : base(shvType
+                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                  ,seType
+                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                  ,false
+                  ,false)
+        {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Contracts.Generated.Flows.Schuldbemiddeling.v1;
+
+namespace SoapEndpoint.Tester.Scenario.Flow.VroegSignaal
+{
+    public class SeFlowItem : SeFlowItemBase<Service.Flows.VroegSignaal.v1.ShvService.BerichtType>
+    {
+        public SeFlowItem(Service.Flows.VroegSignaal.v1.ShvService.BerichtType seType,
+                          Service.Flows.VroegSignaal.v1.ShvService.BerichtType shvType)
+            : base(seType
+                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,shvType
+                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,false
+                  ,false)
+        {
+        }
+
+
+        public SeFlowItem(Service.Flows.VroegSignaal.v1.ShvService.BerichtType seType)
+            : base(seType
+                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,false
+                  ,false)
+        {
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Security.Cryptography.X509Certificates;
+using SoapEndpoint.Service.Proxy.Models.Systeem;
+
+namespace SoapEndpoint.Tester.Infrastructure;
+
+public static class CertificateHelper
+{
+    public static X509Certificate2? FindCertificateByThumbprint(string thumbprint)
+    {
+        using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser, OpenFlags.ReadOnly);
+        return store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, validOnly: true).First();
+    }
+
+    public static OrganisatieType? GetOrganisationType(CertificateItem certificate)
+    {
+        if (certificate.Certificate.Subject.Contains("OU=SHV")) return OrganisatieType.SHV;
+        if (certificate.Certificate.Subject.Contains("OU=SE")) return OrganisatieType.SE;
+        if (certificate.Name.Contains("SHV")) return OrganisatieType.SHV;
+        if (certificate.Name.Contains("SE")) return OrganisatieType.SE;
+        return null;
+    }
+
+    public static IEnumerable<CertificateItem> FindCertificates(X509Certificate2? rootCertificate = null)
+    {
+        var certificates = new List<CertificateItem>();
+        using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser, OpenFlags.ReadOnly);
+        foreach (var cert in store.Certificates)
+        {
+            if (rootCertificate == null || cert.Issuer == rootCertificate.Issuer)
+            {
+                certificates.Add(new CertificateItem(cert));
+            }
+        }
+
+        return certificates;
+    }
+}
+
+public class CertificateItem
+{
+    public CertificateItem(string name) { Name = name; }
+
+    public CertificateItem(X509Certificate2 cert)
+    {
+        Certificate = cert;
+        Name        = cert.GetNameInfo(X509NameType.SimpleName, false);
+
+        Type = CertificateHelper.GetOrganisationType(this);
+    }
+
+    public X509Certificate2     Certificate { get; }
+    public string               Name        { get; }
+    public OrganisatieType?     Type        { get; }
+}

@@ -1,0 +1,13 @@
+namespace Contracts.Generated.Flows.Waarborgfonds.v1;
+
+[System.Runtime.Serialization.DataContractAttribute(Name="SoortLening", Namespace="http://www.schuldenknooppunt.nl/flows/waarborgfonds/v1")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+public enum SoortLening
+{
+    [System.Runtime.Serialization.EnumMemberAttribute()]
+    PL = 0,
+    [System.Runtime.Serialization.EnumMemberAttribute()]
+    SK = 1,
+    [System.Runtime.Serialization.EnumMemberAttribute()]
+    SL = 2,
+}

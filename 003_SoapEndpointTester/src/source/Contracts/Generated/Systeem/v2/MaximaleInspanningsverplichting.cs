@@ -1,0 +1,15 @@
+namespace Contracts.Generated.Systeem.v2;
+
+[System.Runtime.Serialization.DataContractAttribute(Name="MaximaleInspanningsverplichting", Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+public enum MaximaleInspanningsverplichting
+{
+    [System.Runtime.Serialization.EnumMemberAttribute(Value = "Naar maximaal vermogen werkzaam")]
+    Naarmaximaalvermogenwerkzaam = 0,
+    [System.Runtime.Serialization.EnumMemberAttribute(Value = "Niet naar maximaal vermogen werkzaam, sollicitatieplicht, hogere afloscapaciteit verwacht")]
+    Nietnaarmaximaalvermogenwerkzaamsollicitatieplichthogereafloscapaciteitverwacht = 1,
+    [System.Runtime.Serialization.EnumMemberAttribute(Value = "Niet naar maximaal vermogen werkzaam, sollicitatieplicht, geen hogere afloscapaciteit verwacht")]
+    Nietnaarmaximaalvermogenwerkzaamsollicitatieplichtgeenhogereafloscapaciteitverwacht = 2,
+    [System.Runtime.Serialization.EnumMemberAttribute(Value = "Niet in staat om werk te verrichten voor de looptijd van de schuldregeling")]
+    Nietinstaatomwerkteverrichtenvoordelooptijdvandeschuldregeling = 3,
+}
