@@ -1,0 +1,9 @@
+namespace Contracts.Generated.Flows.Bewindvoering.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="EindeBewindPubliekDownloadBerichten", Namespace="http://www.schuldenknooppunt.nl/flows/bewindvoering/v1", ItemName="EindeBewindPubliekDownloadBericht")]
+    public partial class EindeBewindPubliekDownloadBerichten : System.Collections.Generic.List<EindeBewindPubliekDownloadBericht> {
+    }
+}

@@ -1,0 +1,20 @@
+namespace Contracts.Generated.Flows.BrEnHf.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OnbekendeSchuldBijSE", Namespace="http://www.schuldenknooppunt.nl/flows/br_hf/v1")]
+    public partial class OnbekendeSchuldBijSE {
+        private string FactuurnummerSEVolgensSHVField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true, EmitDefaultValue = false)]
+        public string FactuurnummerSEVolgensSHV {
+            get {
+                return this.FactuurnummerSEVolgensSHVField;
+            }
+            set {
+                this.FactuurnummerSEVolgensSHVField = value;
+            }
+        }
+    }
+}

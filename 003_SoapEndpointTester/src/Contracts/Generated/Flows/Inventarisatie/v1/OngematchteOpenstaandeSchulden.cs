@@ -1,0 +1,9 @@
+namespace Contracts.Generated.Flows.Inventarisatie.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="OngematchteOpenstaandeSchulden", Namespace="http://www.schuldenknooppunt.nl/flows/inventarisatie/v1", ItemName="OpenstaandeSchuld")]
+    public partial class OngematchteOpenstaandeSchulden : System.Collections.Generic.List<OngematchteOpenstaandeSchuld> {
+    }
+}

@@ -1,0 +1,22 @@
+namespace Contracts.Generated.Flows.Inventarisatie.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SchuldVoldaan", Namespace="http://www.schuldenknooppunt.nl/flows/inventarisatie/v1")]
+    public partial class SchuldVoldaan
+    {
+    
+        private string factuurnummerSEVolgensSHVField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string FactuurnummerSEVolgensSHV {
+            get {
+                return this.factuurnummerSEVolgensSHVField;
+            }
+            set {
+                this.factuurnummerSEVolgensSHVField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace Contracts.Generated.Flows.SbEnSk.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaldoverzoekAntwoordAlgemeen", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v1")]
+    public partial class SaldoverzoekAntwoordAlgemeen {
+    
+        private System.DateTime DatumField;
+    
+        private Contracts.Generated.Systeem.v2.Contactpersoon ContactpersoonField;
+    
+        private string KlantnummerSEField;
+    
+        private string KlantnummerSHVField;
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime Datum {
+            get {
+                return this.DatumField;
+            }
+            set {
+                this.DatumField = value;
+            }
+        }
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public Contracts.Generated.Systeem.v2.Contactpersoon Contactpersoon {
+            get {
+                return this.ContactpersoonField;
+            }
+            set {
+                this.ContactpersoonField = value;
+            }
+        }
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
+        public string KlantnummerSE {
+            get {
+                return this.KlantnummerSEField;
+            }
+            set {
+                this.KlantnummerSEField = value;
+            }
+        }
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=3)]
+        public string KlantnummerSHV {
+            get {
+                return this.KlantnummerSHVField;
+            }
+            set {
+                this.KlantnummerSHVField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Contracts.Generated.Flows.SbEnSk.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="SaldoverzoekNutsDownloadBerichten", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v1", ItemName="SaldoverzoekNutsDownloadBericht")]
+    public partial class SaldoverzoekNutsDownloadBerichten : System.Collections.Generic.List<SaldoverzoekNutsDownloadBericht> {
+    }
+}

@@ -1,0 +1,28 @@
+namespace Contracts.Generated.Flows.SbEnSk.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Beeindiging", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
+    public partial class Beeindiging
+    {
+    
+        private BeeindigingAlgemeen AlgemeenField;
+    
+        /// <summary>
+        /// Het algemene onderdeel van het beeindigingsbericht.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public BeeindigingAlgemeen Algemeen
+        {
+            get
+            {
+                return this.AlgemeenField;
+            }
+            set
+            {
+                this.AlgemeenField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Contracts.Generated.Flows.SbEnSk.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="BetaalvoorstelAntwoordAkkoordVorderingen", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2", ItemName="Vordering")]
+    public partial class BetaalvoorstelAntwoordAkkoordVorderingen : System.Collections.Generic.List<BetaalvoorstelAntwoordAkkoordVorderingBetaalvoorstel> {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Contracts.Generated.Flows.SbEnSk.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BetaalvoorstelVtlb", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
+    public partial class BetaalvoorstelVtlb : Betaalvoorstel {
+    }
+}

@@ -1,0 +1,33 @@
+namespace Contracts.Generated.Flows.SbEnSk.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="KennisgevingPubliek", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
+    public partial class KennisgevingPubliek {
+    
+        private KennisgevingPubliekGegevensKlant GegevensKlantField;
+    
+        private KennisgevingPubliekGegevensSHVOrganisatie GegevensSHVOrganisatieField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public KennisgevingPubliekGegevensKlant GegevensKlant {
+            get {
+                return this.GegevensKlantField;
+            }
+            set {
+                this.GegevensKlantField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public KennisgevingPubliekGegevensSHVOrganisatie GegevensSHVOrganisatie {
+            get {
+                return this.GegevensSHVOrganisatieField;
+            }
+            set {
+                this.GegevensSHVOrganisatieField = value;
+            }
+        }
+    }
+}

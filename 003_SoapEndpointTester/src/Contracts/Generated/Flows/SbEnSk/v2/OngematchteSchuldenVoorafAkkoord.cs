@@ -1,0 +1,33 @@
+namespace Contracts.Generated.Flows.SbEnSk.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OngematchteSchuldenVoorafAkkoord", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
+    public partial class OngematchteSchuldenVoorafAkkoord {
+    
+        private TotaalvorderingVoorafAkkoord TotaalvorderingField;
+    
+        private OngematchteOpenstaandeSchuldenVoorafAkkoord OpenstaandeSchuldenField;
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+        public TotaalvorderingVoorafAkkoord Totaalvordering {
+            get {
+                return this.TotaalvorderingField;
+            }
+            set {
+                this.TotaalvorderingField = value;
+            }
+        }
+    
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public OngematchteOpenstaandeSchuldenVoorafAkkoord OpenstaandeSchulden {
+            get {
+                return this.OpenstaandeSchuldenField;
+            }
+            set {
+                this.OpenstaandeSchuldenField = value;
+            }
+        }
+    }
+}

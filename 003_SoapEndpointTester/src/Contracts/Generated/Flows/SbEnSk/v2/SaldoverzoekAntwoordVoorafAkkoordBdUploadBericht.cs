@@ -1,0 +1,45 @@
+namespace Contracts.Generated.Flows.SbEnSk.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaldoverzoekAntwoordVoorafAkkoordBdUploadBericht", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
+    public partial class SaldoverzoekAntwoordVoorafAkkoordBdUploadBericht : object, System.Runtime.Serialization.IExtensibleDataObject {
+    
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+    
+        private Contracts.Generated.Systeem.v2.BerichtHeaderSE HeaderField;
+    
+        private SaldoverzoekAntwoordVoorafAkkoordBd SaldoverzoekAntwoordVoorafAkkoordBdField;
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public Contracts.Generated.Systeem.v2.BerichtHeaderSE Header {
+            get {
+                return this.HeaderField;
+            }
+            set {
+                this.HeaderField = value;
+            }
+        }
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public SaldoverzoekAntwoordVoorafAkkoordBd SaldoverzoekAntwoordVoorafAkkoordBd {
+            get {
+                return this.SaldoverzoekAntwoordVoorafAkkoordBdField;
+            }
+            set {
+                this.SaldoverzoekAntwoordVoorafAkkoordBdField = value;
+            }
+        }
+    
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Contracts.Generated.Flows.SbEnSk.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaldoverzoekVorderingBasis", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
+    public partial class SaldoverzoekVorderingBasis {
+    
+        private string FactuurnummerSEVolgensSHVField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string FactuurnummerSEVolgensSHV {
+            get {
+                return this.FactuurnummerSEVolgensSHVField;
+            }
+            set {
+                this.FactuurnummerSEVolgensSHVField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Contracts.Generated.Flows.Schuldbemiddeling.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ShvKnooppuntFoutberichtDownloadBerichten", Namespace="http://www.schuldenknooppunt.nl/v1", ItemName="ShvKnooppuntFoutberichtDownloadBericht")]
+    public partial class ShvKnooppuntFoutberichtDownloadBerichten : System.Collections.Generic.List<ShvKnooppuntFoutberichtDownloadBericht> {
+    }
+}

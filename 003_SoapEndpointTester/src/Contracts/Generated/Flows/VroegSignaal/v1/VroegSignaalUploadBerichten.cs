@@ -1,0 +1,9 @@
+namespace Contracts.Generated.Flows.VroegSignaal.v1 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="VroegSignaalUploadBerichten", Namespace="http://www.schuldenknooppunt.nl/flows/vroeg_signaal/v1", ItemName="VroegSignaalUploadBericht")]
+    public partial class VroegSignaalUploadBerichten : System.Collections.Generic.List<VroegSignaalUploadBericht> {
+    }
+}

@@ -1,0 +1,32 @@
+namespace Contracts.Generated.Systeem.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MaandJaar", Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
+    public partial class MaandJaar {
+        private long MaandField;
+
+        private string JaarField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Maand {
+            get {
+                return this.MaandField;
+            }
+            set {
+                this.MaandField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public string Jaar {
+            get {
+                return this.JaarField;
+            }
+            set {
+                this.JaarField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Contracts.Generated.Systeem.v2 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PersoonBsn", Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
+    public partial class PersoonBsn : Persoon {
+    
+        private string bSNField;
+    
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string BSN {
+            get {
+                return this.bSNField;
+            }
+            set {
+                this.bSNField = value;
+            }
+        }
+    }
+}
