@@ -106,7 +106,7 @@ public static class FormHelperMethods
 	    switch (systemVersion.Major)
 	    {
 		    case 1:
-                cb.DataSource = EnumStrings<OrganisatieType>();
+                cb.DataSource = EnumStrings<Contracts.Generated.Flows.Schuldbemiddeling.v1.OrganisatieType>();
 			    break;
 		    case 2:
                 cb.DataSource = EnumStrings<Contracts.Generated.Systeem.v2.OrganisatieType>();
