@@ -678,6 +678,85 @@ namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.ShvService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Contactpersoon", Namespace="http://www.schuldenknooppunt.nl/v1")]
+    public partial class Contactpersoon : object, System.Runtime.Serialization.IExtensibleDataObject
+    {
+
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        private string NaamField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TelefoonnummerField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EmailadresField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string Naam
+        {
+            get
+            {
+                return this.NaamField;
+            }
+            set
+            {
+                this.NaamField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Telefoonnummer
+        {
+            get
+            {
+                return this.TelefoonnummerField;
+            }
+            set
+            {
+                this.TelefoonnummerField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string Emailadres
+        {
+            get
+            {
+                return this.EmailadresField;
+            }
+            set
+            {
+                this.EmailadresField = value;
+            }
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="TypeSchuldregeling", Namespace="http://www.schuldenknooppunt.nl/v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    public enum TypeSchuldregeling
+    {
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SB = 0,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SK = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Adres", Namespace="http://www.schuldenknooppunt.nl/v1")]
     public partial class Adres : object, System.Runtime.Serialization.IExtensibleDataObject
     {
@@ -838,85 +917,6 @@ namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.ShvService {
         }
     }
     
-    [System.Runtime.Serialization.DataContractAttribute(Name="TypeSchuldregeling", Namespace="http://www.schuldenknooppunt.nl/v1")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    public enum TypeSchuldregeling
-    {
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SB = 0,
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SK = 1,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Contactpersoon", Namespace="http://www.schuldenknooppunt.nl/v1")]
-    public partial class Contactpersoon : object, System.Runtime.Serialization.IExtensibleDataObject
-    {
-
-        [System.NonSerialized()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-
-        private string NaamField;
-
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string TelefoonnummerField;
-
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string EmailadresField;
-
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
-        {
-            get
-            {
-                return this.extensionDataField;
-            }
-            set
-            {
-                this.extensionDataField = value;
-            }
-        }
-
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public string Naam
-        {
-            get
-            {
-                return this.NaamField;
-            }
-            set
-            {
-                this.NaamField = value;
-            }
-        }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Telefoonnummer
-        {
-            get
-            {
-                return this.TelefoonnummerField;
-            }
-            set
-            {
-                this.TelefoonnummerField = value;
-            }
-        }
-
-        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
-        public string Emailadres
-        {
-            get
-            {
-                return this.EmailadresField;
-            }
-            set
-            {
-                this.EmailadresField = value;
-            }
-        }
-    }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.CollectionDataContractAttribute(Name="SaldoverzoekNutsVorderingen", Namespace="http://www.schuldenknooppunt.nl/v1", ItemName="Vordering")]
@@ -935,11 +935,16 @@ namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.ShvService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BerichtHeaderSHV", Namespace="http://www.schuldenknooppunt.nl/v1")]
     public class BerichtHeaderSHV : object {
-                private System.Guid ReferentienummerField;
-                private System.Nullable<System.Guid> OntvangerField;
-                private System.Nullable<System.Guid> CrossReferentienummerField;
-                private System.Nullable<System.Guid> ConversatieReferentienummerField;
-                private string VersieField;
+        
+        private System.Guid ReferentienummerField;
+        
+        private System.Nullable<System.Guid> OntvangerField;
+        
+        private System.Nullable<System.Guid> CrossReferentienummerField;
+        
+        private System.Nullable<System.Guid> ConversatieReferentienummerField;
+        
+        private string VersieField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public System.Guid Referentienummer {
@@ -996,8 +1001,10 @@ namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.ShvService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ShvBericht", Namespace="http://www.schuldenknooppunt.nl/v1")]
     public class ShvBericht : object {
-                private string ContentField;
-                private string BerichttypeField;
+        
+        private string ContentField;
+        
+        private string BerichttypeField;
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public string Content {
