@@ -37,7 +37,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendMessageResponse> SendMessageAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeBericht bericht) {
+        public System.Threading.Tasks.Task<SendMessageResponse> SendMessageAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.SeBericht bericht) {
             SendMessageRequest inValue = new SendMessageRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -54,7 +54,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendStatusberichtResponse> SendStatusberichtAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.StatusberichtSe bericht) {
+        public System.Threading.Tasks.Task<SendStatusberichtResponse> SendStatusberichtAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.StatusberichtSe bericht) {
             SendStatusberichtRequest inValue = new SendStatusberichtRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -71,7 +71,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendGeenMedewerkingResponse> SendGeenMedewerkingAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.GeenMedewerking bericht) {
+        public System.Threading.Tasks.Task<SendGeenMedewerkingResponse> SendGeenMedewerkingAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.GeenMedewerking bericht) {
             SendGeenMedewerkingRequest inValue = new SendGeenMedewerkingRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -88,7 +88,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendSaldoverzoekAntwoordResponse> SendSaldoverzoekAntwoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SaldoverzoekAntwoord bericht) {
+        public System.Threading.Tasks.Task<SendSaldoverzoekAntwoordResponse> SendSaldoverzoekAntwoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.SaldoverzoekAntwoord bericht) {
             SendSaldoverzoekAntwoordRequest inValue = new SendSaldoverzoekAntwoordRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -105,7 +105,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendKennisgevingAntwoordResponse> SendKennisgevingAntwoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.KennisgevingAntwoord bericht) {
+        public System.Threading.Tasks.Task<SendKennisgevingAntwoordResponse> SendKennisgevingAntwoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.KennisgevingAntwoord bericht) {
             SendKennisgevingAntwoordRequest inValue = new SendKennisgevingAntwoordRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -122,7 +122,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendSaldoVerzoekAntwoordVoorafAkkoordResponse> SendSaldoVerzoekAntwoordVoorafAkkoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SaldoverzoekAntwoordVoorafAkkoord bericht) {
+        public System.Threading.Tasks.Task<SendSaldoVerzoekAntwoordVoorafAkkoordResponse> SendSaldoVerzoekAntwoordVoorafAkkoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.SaldoverzoekAntwoordVoorafAkkoord bericht) {
             SendSaldoVerzoekAntwoordVoorafAkkoordRequest inValue = new SendSaldoVerzoekAntwoordVoorafAkkoordRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -139,7 +139,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendBetaalvoorstelAntwoordAkkoordResponse> SendBetaalvoorstelAntwoordAkkoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.BetaalvoorstelAntwoordAkkoord bericht) {
+        public System.Threading.Tasks.Task<SendBetaalvoorstelAntwoordAkkoordResponse> SendBetaalvoorstelAntwoordAkkoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BetaalvoorstelAntwoordAkkoord bericht) {
             SendBetaalvoorstelAntwoordAkkoordRequest inValue = new SendBetaalvoorstelAntwoordAkkoordRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -156,7 +156,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendBetaalvoorstelAntwoordNietAkkoordResponse> SendBetaalvoorstelAntwoordNietAkkoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.BetaalvoorstelAntwoordNietAkkoord bericht) {
+        public System.Threading.Tasks.Task<SendBetaalvoorstelAntwoordNietAkkoordResponse> SendBetaalvoorstelAntwoordNietAkkoordAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BetaalvoorstelAntwoordNietAkkoord bericht) {
             SendBetaalvoorstelAntwoordNietAkkoordRequest inValue = new SendBetaalvoorstelAntwoordNietAkkoordRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -173,7 +173,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendStatusverzoekResponse> SendStatusverzoekAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.Statusverzoek bericht) {
+        public System.Threading.Tasks.Task<SendStatusverzoekResponse> SendStatusverzoekAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.Statusverzoek bericht) {
             SendStatusverzoekRequest inValue = new SendStatusverzoekRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
@@ -190,7 +190,7 @@ namespace SoapEndpoint.Service.Flows.BrEnHf.v1.SeService {
         /// </summary>
         /// <param name="Header">De berichtheader van het bericht.</param>
         /// <param name="bericht">Het verzonden bericht.</param>
-        public System.Threading.Tasks.Task<SendVerlorenBerichtVerzoekResponse> SendVerlorenBerichtVerzoekAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.VerlorenBerichtVerzoek bericht) {
+        public System.Threading.Tasks.Task<SendVerlorenBerichtVerzoekResponse> SendVerlorenBerichtVerzoekAsync(SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE Header, SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.VerlorenBerichtVerzoek bericht) {
             SendVerlorenBerichtVerzoekRequest inValue = new SendVerlorenBerichtVerzoekRequest();
             inValue.Header = Header;
             inValue.bericht = bericht;
