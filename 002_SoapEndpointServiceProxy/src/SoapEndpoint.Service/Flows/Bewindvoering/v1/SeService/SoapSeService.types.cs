@@ -252,17 +252,5 @@ namespace SoapEndpoint.Service.Flows.Bewindvoering.v1.SeService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="AntwoordMeldingBewind", Namespace="http://www.schuldenknooppunt.nl/flows/bewindvoering/v1")]
     public partial class AntwoordMeldingBewind {
-        
-        private Resultaat ResultaatField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public Resultaat Resultaat {
-            get {
-                return this.ResultaatField;
-            }
-            set {
-                this.ResultaatField = value;
-            }
-        }
     }
 }

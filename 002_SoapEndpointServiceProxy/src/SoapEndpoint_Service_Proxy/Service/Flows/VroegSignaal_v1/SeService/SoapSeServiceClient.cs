@@ -1,0 +1,119 @@
+namespace SoapEndpoint.Service.Flows.VroegSignaal.v1.SeService
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    public class SoapSeServiceClient : System.ServiceModel.ClientBase<ISoapSeService>, ISoapSeService
+    {
+        public SoapSeServiceClient() : 
+                base(SoapSeServiceClient.GetDefaultBinding(), SoapSeServiceClient.GetDefaultEndpointAddress())
+        {
+            this.Endpoint.Name = EndpointConfiguration.BasicHttpBinding_ISoapSeService.ToString();
+        }
+        public SoapSeServiceClient(EndpointConfiguration endpointConfiguration) : 
+                base(SoapSeServiceClient.GetBindingForEndpoint(endpointConfiguration), SoapSeServiceClient.GetEndpointAddress(endpointConfiguration))
+        {
+            this.Endpoint.Name = endpointConfiguration.ToString();
+        }
+        public SoapSeServiceClient(EndpointConfiguration endpointConfiguration, string remoteAddress) : 
+                base(SoapSeServiceClient.GetBindingForEndpoint(endpointConfiguration), new System.ServiceModel.EndpointAddress(remoteAddress))
+        {
+            this.Endpoint.Name = endpointConfiguration.ToString();
+        }
+        public SoapSeServiceClient(EndpointConfiguration endpointConfiguration, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(SoapSeServiceClient.GetBindingForEndpoint(endpointConfiguration), remoteAddress)
+        {
+            this.Endpoint.Name = endpointConfiguration.ToString();
+        }
+        public SoapSeServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress)
+        {
+        }
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<SendMessageResponse> ISoapSeService.SendMessageAsync(SendMessageRequest request)
+        {
+            return base.Channel.SendMessageAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<SendMessageResponse> SendMessageAsync(BerichtHeaderSE Header, SeBericht bericht)
+        {
+            SendMessageRequest inValue = new SendMessageRequest();
+            inValue.Header = Header;
+            inValue.bericht = bericht;
+            return ((ISoapSeService)(this)).SendMessageAsync(inValue);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<SendVroegSignaalResponse> ISoapSeService.SendVroegSignaalAsync(SendVroegSignaalRequest request)
+        {
+            return base.Channel.SendVroegSignaalAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<SendVroegSignaalResponse> SendVroegSignaalAsync(BerichtHeaderSE Header, VroegSignaal bericht)
+        {
+            SendVroegSignaalRequest inValue = new SendVroegSignaalRequest();
+            inValue.Header = Header;
+            inValue.bericht = bericht;
+            return ((ISoapSeService)(this)).SendVroegSignaalAsync(inValue);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<SendVroegSignaalPubliekResponse> ISoapSeService.SendVroegSignaalPubliekAsync(SendVroegSignaalPubliekRequest request)
+        {
+            return base.Channel.SendVroegSignaalPubliekAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<SendVroegSignaalPubliekResponse> SendVroegSignaalPubliekAsync(BerichtHeaderSE Header, VroegSignaalPubliek bericht)
+        {
+            SendVroegSignaalPubliekRequest inValue = new SendVroegSignaalPubliekRequest();
+            inValue.Header = Header;
+            inValue.bericht = bericht;
+            return ((ISoapSeService)(this)).SendVroegSignaalPubliekAsync(inValue);
+        }
+        
+        public virtual System.Threading.Tasks.Task OpenAsync()
+        {
+            return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndOpen));
+        }
+        
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration)
+        {
+            if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_ISoapSeService))
+            {
+                System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                result.MaxBufferSize = int.MaxValue;
+                result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+                result.MaxReceivedMessageSize = 2147483647;
+                result.AllowCookies = true;
+                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                result.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Certificate;
+                return result;
+            }
+            throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
+        }
+        
+        private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration)
+        {
+            if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_ISoapSeService))
+            {
+                return new System.ServiceModel.EndpointAddress("https://localhost:5021/Flows/Vroeg_Signaal/SeService/v1");
+            }
+            throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
+        }
+        
+        private static System.ServiceModel.Channels.Binding GetDefaultBinding()
+        {
+            return SoapSeServiceClient.GetBindingForEndpoint(EndpointConfiguration.BasicHttpBinding_ISoapSeService);
+        }
+        
+        private static System.ServiceModel.EndpointAddress GetDefaultEndpointAddress()
+        {
+            return SoapSeServiceClient.GetEndpointAddress(EndpointConfiguration.BasicHttpBinding_ISoapSeService);
+        }
+        
+        public enum EndpointConfiguration
+        {
+            
+            BasicHttpBinding_ISoapSeService,
+        }
+    }
+}
