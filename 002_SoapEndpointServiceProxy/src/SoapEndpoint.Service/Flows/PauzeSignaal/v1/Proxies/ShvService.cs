@@ -484,46 +484,6 @@ namespace SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SendMessage", WrapperNamespace="http://www.schuldenknooppunt.nl/services/flows/pauze_signaal/v1", IsWrapped=true)]
-    public class SendMessageRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
-        public BerichtHeaderSHV Header;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.schuldenknooppunt.nl/services/flows/pauze_signaal/v1", Order=0)]
-        public SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.ShvBericht bericht;
-        
-        public SendMessageRequest() {
-        }
-        
-        public SendMessageRequest(BerichtHeaderSHV Header, SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.ShvBericht bericht) {
-            this.Header = Header;
-            this.bericht = bericht;
-        }
-    }
-
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SendMessageResponse", WrapperNamespace="http://www.schuldenknooppunt.nl/services/flows/pauze_signaal/v1", IsWrapped=true)]
-    public class SendMessageResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.schuldenknooppunt.nl/services/flows/pauze_signaal/v1", Order=0)]
-        public SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.ShvKnooppuntBerichtBevestiging SendMessageResult;
-        
-        public SendMessageResponse() {
-        }
-        
-        public SendMessageResponse(SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.ShvKnooppuntBerichtBevestiging SendMessageResult) {
-            this.SendMessageResult = SendMessageResult;
-        }
-    }
-
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SendKennisgeving", WrapperNamespace="http://www.schuldenknooppunt.nl/services/flows/pauze_signaal/v1", IsWrapped=true)]
     public class SendKennisgevingRequest {
         
