@@ -1,0 +1,18 @@
+namespace SoapEndpoint.Service.Flows.Waarborgfonds.v1.LogbookService {
+    
+    
+    /// <summary>
+    /// Type organisatie.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OrganisatieType", Namespace="http://www.schuldenknooppunt.nl/systeem/v2")]
+    public enum OrganisatieType
+    {
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Schuldhulpverlener = 1,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Schuldeiser = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Waarborgfonds = 3,
+    }
+}
