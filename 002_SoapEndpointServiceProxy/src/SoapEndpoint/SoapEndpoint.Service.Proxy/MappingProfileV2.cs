@@ -259,7 +259,7 @@ public partial class MappingProfileV2 : Profile
             .ReverseMap();
         CreateMap<Flow, OrganizationFlowModel>()
             .ForMember(x => x.OrganisatieFlowType, 
-                opt => opt.MapFrom(p => (int)p.OrganisatieFlowType))
+                opt => opt.MapFrom(p => Enum.Parse(typeof(FlowType), p.OrganisatieFlowType)))
             .ReverseMap();
         CreateMap<MessageboxConfirmatieBericht, MessageboxConfirmatieBerichtModel>()
             .ReverseMap();

@@ -1,7 +1,6 @@
 using System.Text;
 using AutoMapper;
-using Infrastructure.Utils.Helpers;
-using Infrastructure.Utils.Models;
+using Infrastructure.Utils.Xml;
 using SoapEndpoint.Service.Proxy.Infrastructure;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
@@ -159,7 +158,7 @@ public class RequestReplyHelper<TMessageType>(ResourceItemManager resourceItemMa
             if (type.HasValue && !EqualityComparer<TMessageType>.Default.Equals(type.Value, default))
             {
                 List<MessageboxBerichtModel> typedMessages =
-                    messages.Berichten.Where(m => Enum.Parse<TMessageType>(m.Berichttype).Equals(type)).ToList();
+                    messages.Berichten.Where(m => ((TMessageType)Enum.Parse(typeof(TMessageType), m.Berichttype)).Equals(type)).ToList();
                 if (!typedMessages.Any())
                 {
                     throw new InvalidOperationException(
@@ -255,7 +254,7 @@ public class RequestReplyHelper<TMessageType>(ResourceItemManager resourceItemMa
 
             _logAction.Invoke($"Waiting {delayInMs} for MessageBox messages. RetryCount: {i} / {5}");
             await Task.Delay(delayInMs);
-            delayInMs *= 2;
+            delayInMs = TimeSpan.FromTicks(delayInMs.Ticks * 2);
         }
 
         throw new Exception("Timeout occurred");

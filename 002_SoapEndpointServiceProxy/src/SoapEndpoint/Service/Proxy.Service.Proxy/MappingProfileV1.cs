@@ -60,7 +60,7 @@ public class MappingProfileV1 : Profile
         CreateMap<Service.Flows.Schuldbemiddeling.v1.SeService.ShvKnooppuntFout, ShvKnooppuntFoutModel>().ReverseMap();
 
         CreateMap<LogboekZoekberichtModel, Service.Systeem.v1.LogbookService.LogboekZoekbericht>()
-            .ForMember(l => l.Berichttype, cfg => cfg.MapFrom(src => src.BerichtType == null ? (Service.Systeem.v1.LogbookService.Berichttype?)null : System.Enum.Parse<Service.Systeem.v1.LogbookService.Berichttype>(src.BerichtType)))
+            .ForMember(l => l.Berichttype, cfg => cfg.MapFrom(src => src.BerichtType == null ? (Service.Systeem.v1.LogbookService.Berichttype?)null : (Service.Systeem.v1.LogbookService.Berichttype)System.Enum.Parse(typeof(Service.Systeem.v1.LogbookService.Berichttype), src.BerichtType)))
             .ForMember(l => l.AfzenderOrganisatieType, cfg => cfg.MapFrom(src => MappingHelper.MapLogbookOrganisatieType(src.AfzenderOrganisatieType)))
             .ForMember(l => l.OntvangerOrganisatieType, cfg => cfg.MapFrom(src => MappingHelper.MapLogbookOrganisatieType(src.OntvangerOrganisatieType)))
             .ReverseMap();

@@ -42,7 +42,7 @@ public static class MessageHelper
         logAction("Validating message header...", true);
         if (!ProcessValidationResult(validator.ValidateDocument(serializedHeader, Assembly.GetExecutingAssembly()), logAction)) return false;
         logAction("Validating message content...", true);
-        return ProcessValidationResult(validator.ValidateDocument(content, Assembly.GetExecutingAssembly(), schemaVersion), logAction);
+        return ProcessValidationResult(validator.ValidateDocument(content, Assembly.GetExecutingAssembly(), new XmlValidationOptions { SchemaVersion = schemaVersion }), logAction);
     }
 
     private static bool ProcessValidationResult(XmlValidationResult result, Action<string, bool> logAction)

@@ -5,7 +5,7 @@ namespace SoapEndpoint.Service.Proxy.Infrastructure;
 
 public static class ServiceClientHelper
 {
-    public static TService ConfigureClient<TService>(ClientBase<TService> proxy, X509Certificate2 certificate, string? url = null)
+    public static TService ConfigureClient<TService>(this ClientBase<TService> proxy, X509Certificate2 certificate, string? url = null)
         where TService : class
     {
         if (!string.IsNullOrWhiteSpace(url))
@@ -15,6 +15,7 @@ public static class ServiceClientHelper
         }
 
         proxy.ClientCredentials.ClientCertificate.Certificate = certificate;
+        MonoWcfTaskSupport.Apply(proxy.Endpoint);
 
         return (proxy as TService)!;
     }

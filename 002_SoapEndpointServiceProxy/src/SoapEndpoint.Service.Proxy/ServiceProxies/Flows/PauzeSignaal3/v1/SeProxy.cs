@@ -1,6 +1,7 @@
 using AutoMapper;
 using SoapEndpoint.Service.Flows.PauzeSignaal3.v1.LogbookService;
 using SoapEndpoint.Service.Flows.PauzeSignaal3.v1.SeService;
+using BerichtType = SoapEndpoint.Service.Flows.PauzeSignaal3.v1.ShvService.BerichtType;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 
