@@ -10,6 +10,7 @@ public static class AutoMapperHelper
         {
             cfg.AddProfile<MappingProfileV1>();
             cfg.AddProfile<MappingProfileV2>();
+            cfg.Advanced.AllowAdditiveTypeMapCreation = true;
         });
         return config.CreateMapper();
     }
