@@ -22,7 +22,7 @@ namespace SoapEndpoint.Tester
 
             switch (SelectedSeFlowType)
             {
-                case FlowType.Systeem when CurrentSeFlowVersion.Major == 1:
+                case FlowType.Schuldbemiddeling when CurrentSeFlowVersion.Major == 1:
                     var schuldbemiddelingResources = ResourceItemManager.GetAllResources<LogbookBerichttype>(SelectedSeFlowType.GetValueOrDefault(), CurrentSeFlowVersion, true)?.ToArray();
                     cbSeMessageType.BindMessageTypes(schuldbemiddelingResources);
                     break;
@@ -87,7 +87,7 @@ namespace SoapEndpoint.Tester
 
             switch (SelectedSeFlowType)
             {
-                case FlowType.Systeem when CurrentSeFlowVersion.Major == 1:
+                case FlowType.Schuldbemiddeling when CurrentSeFlowVersion.Major == 1:
                     var schuldbemiddelingResource = cbSeMessageType.GetSelectedValue<ResourceItem<LogbookBerichttype>>();
                     SelectedSeSchuldbemiddelingResourceItem = schuldbemiddelingResource;
                     UpdateTextBoxContent(rtbSeContent, schuldbemiddelingResource);

@@ -11,11 +11,9 @@ using SoapEndpoint.Service.Flows.ShvSignaal.v1;
 using SoapEndpoint.Service.Flows.Waarborgfonds.v2;
 using SoapEndpoint.Service.Proxy;
 using SoapEndpoint.Service.Proxy.Models.Flows;
-using SoapEndpoint.Service.Proxy.Models.Messages;
 using SoapEndpoint.Service.Proxy.ResourceItems;
 using SoapEndpoint.Service.Systeem.v1;
 using SoapEndpoint.Tester.Infrastructure;
-using LogbookGetRequest = SoapEndpoint.Service.Proxy.Models.Operations.LogbookGetRequest;
 using BewindvoeringShvServiceV1 = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService;
 using SbEnSkShvServiceV1 = SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService;
 using SbEnSkShvServiceV2 = SoapEndpoint.Service.Flows.SbEnSk.v2.ShvService;
@@ -40,10 +38,10 @@ public partial class Form1 : Form
             case (FlowType.Schuldbemiddeling, 1):
                 await ExecuteShvActionAsync(SelectedShvSchuldbemiddelingResourceItem);
                 break;
-            case (FlowType.SchuldbemiddelingSchuldenaar, 1):
+            case (FlowType.SbEnSk, 1):
                 await ExecuteShvActionAsync(SelectedShvSbEnSkResourceItem);
                 break;
-            case (FlowType.SchuldbemiddelingSchuldenaar, 2):
+            case (FlowType.SbEnSk, 2):
                 await ExecuteShvActionAsync(SelectedShvSbEnSkV2ResourceItem);
                 break;
             case (FlowType.Waarborgfonds, 1):
@@ -55,7 +53,7 @@ public partial class Form1 : Form
             case (FlowType.Inventarisatie, 1):
                 await ExecuteShvActionAsync(SelectedShvInventarisatieResourceItem);
                 break;
-            case (FlowType.BewindregistratieEnHuishoudelijkFonds, 1):
+            case (FlowType.BrEnHf, 1):
                 await ExecuteShvActionAsync(SelectedShvBrEnHfResourceItem);
                 break;
             case (FlowType.Bewindvoering, 1):
@@ -64,10 +62,10 @@ public partial class Form1 : Form
             case (FlowType.PauzeSignaal, 1):
                 await ExecuteShvActionAsync(SelectedShvPauzeSignaalResourceItem);
                 break;
-            case (FlowType.Signaal, 1):
+            case (FlowType.ShvSignaal, 1):
                 await ExecuteShvActionAsync(SelectedShvSignaalResourceItem);
                 break;
-            case (FlowType.SignaalOvereenkomstigVroeger, 1):
+            case (FlowType.VroegSignaal, 1):
                 await ExecuteShvActionAsync(SelectedShvVroegSignaalResourceItem);
                 break;
             default: AddMessage("Flow of versie niet geselecteerd");
@@ -84,10 +82,10 @@ public partial class Form1 : Form
             case (FlowType.Schuldbemiddeling, 1):
                 await ExecuteSeActionAsync(SelectedSeSchuldbemiddelingResourceItem);
                 break;
-            case (FlowType.SchuldbemiddelingSchuldenaar, 1):
+            case (FlowType.SbEnSk, 1):
                 await ExecuteSeActionAsync(SelectedSeSbEnSkResourceItem);
                 break;
-            case (FlowType.SchuldbemiddelingSchuldenaar, 2):
+            case (FlowType.SbEnSk, 2):
                 await ExecuteSeActionAsync(SelectedSeSbEnSkV2ResourceItem);
                 break;
             case (FlowType.Waarborgfonds, 1):
@@ -99,7 +97,7 @@ public partial class Form1 : Form
             case (FlowType.Inventarisatie, 1):
                 await ExecuteSeActionAsync(SelectedSeInventarisatieResourceItem);
                 break;
-            case (FlowType.BewindregistratieEnHuishoudelijkFonds, 1):
+            case (FlowType.BrEnHf, 1):
                 await ExecuteSeActionAsync(SelectedSeBrEnHfResourceItem);
                 break;
             case (FlowType.Bewindvoering, 1):
@@ -108,10 +106,10 @@ public partial class Form1 : Form
             case (FlowType.PauzeSignaal, 1):
                 await ExecuteSeActionAsync(SelectedSePauzeSignaalResourceItem);
                 break;
-            case (FlowType.Signaal, 1):
+            case (FlowType.ShvSignaal, 1):
                 AddMessage("Flow niet ondersteunt i.c.m. dit organisatie type");
                 break;
-            case (FlowType.SignaalOvereenkomstigVroeger, 1):
+            case (FlowType.VroegSignaal, 1):
                 await ExecuteSeActionAsync(SelectedSeVroegSignaalResourceItem);
                 break;
             default: AddMessage("Flow niet geselecteerd");
@@ -190,10 +188,10 @@ public partial class Form1 : Form
             case (FlowType.Schuldbemiddeling, 1):
                 FormHelperMethods.BindMessageTypes<LogbookService.Berichttype>(cbLogMessageType);
                 break;
-            case (FlowType.SchuldbemiddelingSchuldenaar, 1):
+            case (FlowType.SbEnSk, 1):
                 FormHelperMethods.BindMessageTypes<SbEnSkShvServiceV1.BerichtType>(cbLogMessageType);
                 break;
-            case (FlowType.SchuldbemiddelingSchuldenaar, 2):
+            case (FlowType.SbEnSk, 2):
                 FormHelperMethods.BindMessageTypes<SbEnSkShvServiceV2.BerichtType>(cbLogMessageType);
                 break;
             case (FlowType.Waarborgfonds, 1):
@@ -205,7 +203,7 @@ public partial class Form1 : Form
             case (FlowType.Inventarisatie, 1):
                 FormHelperMethods.BindMessageTypes<InventarisatieShvService.BerichtType>(cbLogMessageType);
                 break;
-            case (FlowType.BewindregistratieEnHuishoudelijkFonds, 1):
+            case (FlowType.BrEnHf, 1):
                 FormHelperMethods.BindMessageTypes<BrEnHfShvService.BerichtType>(cbLogMessageType);
                 break;
             case (FlowType.Bewindvoering, 1):
@@ -214,10 +212,10 @@ public partial class Form1 : Form
             case (FlowType.PauzeSignaal, 1):
                 FormHelperMethods.BindMessageTypes<PauzeSignaalShvService.BerichtType>(cbLogMessageType);
                 break;
-            case (FlowType.Signaal, 1):
+            case (FlowType.ShvSignaal, 1):
                 FormHelperMethods.BindMessageTypes<ShvSignaalService.BerichtType>(cbLogMessageType);
                 break;
-            case (FlowType.SignaalOvereenkomstigVroeger, 1):
+            case (FlowType.VroegSignaal, 1):
                 FormHelperMethods.BindMessageTypes<VroegSignaalShvService.BerichtType>(cbLogMessageType);
                 break;
             default: throw new NotImplementedException($"No message types available for {SelectedLogbookFlowType}");

@@ -3,16 +3,13 @@ using System.Linq;
 using System.Windows.Forms;
 using SoapEndpoint.Service.Proxy;
 using SoapEndpoint.Service.Proxy.ResourceItems;
-using SoapEndpoint.Service.Proxy.Events;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using System.Collections.Generic;
 using SoapEndpoint.Service.Systeem.v1.LogbookService;
-using static SoapEndpoint.Service.Proxy.ServiceDiagnosticsService;
 using SoapEndpoint.Tester.Infrastructure;
 using DataGridViewTextBoxColumn = System.Windows.Forms.DataGridViewTextBoxColumn;
 using SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService;
 using SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService;
-using SoapEndpoint.Service.Proxy.ResourceItems.Soap;
 
 namespace SoapEndpoint.Tester
 {
@@ -30,47 +27,47 @@ namespace SoapEndpoint.Tester
             switch (SelectedShvFlowType)
             {
                 case FlowType.Schuldbemiddeling when CurrentShvFlowVersion?.Major == 1:
-                    var schuldBemiddelingResourceItems = ResourceItemManager.GetAllResources<Berichttype>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var schuldBemiddelingResourceItems = ResourceItemManager.GetAllResources<Berichttype>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, schuldBemiddelingResourceItems);
                     break;
-                case FlowType.SchuldbemiddelingEnSaneringKredieten when CurrentShvFlowVersion?.Major == 1:
-                    var sbEnSkResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                case FlowType.SbEnSk when CurrentShvFlowVersion?.Major == 1:
+                    var sbEnSkResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, sbEnSkResourceItems);
                     break;
-                case FlowType.SchuldbemiddelingEnSaneringKredieten when CurrentShvFlowVersion?.Major == 2:
-                    var sbEnSkV2ResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.SbEnSk.v2.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                case FlowType.SbEnSk when CurrentShvFlowVersion?.Major == 2:
+                    var sbEnSkV2ResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.SbEnSk.v2.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, sbEnSkV2ResourceItems);
                     break;
                 case FlowType.Waarborgfonds when CurrentShvFlowVersion?.Major == 1:
-                    var waarborgfondsResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var waarborgfondsResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, waarborgfondsResourceItems);
                     break;
                 case FlowType.Waarborgfonds when CurrentShvFlowVersion?.Major == 2:
-                    var waarborgfondsV2ResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var waarborgfondsV2ResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, waarborgfondsV2ResourceItems);
                     break;
                 case FlowType.Inventarisatie when CurrentShvFlowVersion?.Major == 1:
-                    var inventarisatieResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var inventarisatieResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, inventarisatieResourceItems);
                     break;
-                case FlowType.BezwarenEnHoorzittingen when CurrentShvFlowVersion?.Major == 1:
-                    var brEnHfResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                case FlowType.BrEnHf when CurrentShvFlowVersion?.Major == 1:
+                    var brEnHfResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, brEnHfResourceItems);
                     break;
                 case FlowType.Bewindvoering when CurrentShvFlowVersion?.Major == 1:
-                    var bewindvoeringResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var bewindvoeringResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, bewindvoeringResourceItems);
                     break;
                 case FlowType.PauzeSignaal when CurrentShvFlowVersion?.Major == 1:
-                    var pauzeSignaalResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var pauzeSignaalResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, pauzeSignaalResourceItems);
                     break;
                 case FlowType.ShvSignaal when CurrentShvFlowVersion?.Major == 1:
-                    var signaalResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.ShvSignaal.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var signaalResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.ShvSignaal.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, signaalResourceItems);
                     break;
                 case FlowType.VroegSignaal when CurrentShvFlowVersion?.Major == 1:
-                    var vroegSignaalResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.VroegSignaal.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion)?.ToArray();
+                    var vroegSignaalResourceItems = ResourceItemManager.GetAllResources<SoapEndpoint.Service.Flows.VroegSignaal.v1.ShvService.BerichtType>(SelectedShvFlowType.GetValueOrDefault(), CurrentShvFlowVersion, false)?.ToArray();
                     FormHelperMethods.BindMessageTypes(cbShvMessageType, vroegSignaalResourceItems);
                     break;
                 default:
@@ -90,11 +87,11 @@ namespace SoapEndpoint.Tester
                     SelectedShvSchuldbemiddelingResourceItem = FormHelperMethods.GetSelectedValue<ResourceItem<Berichttype>>(cbShvMessageType);
                     UpdateTextBoxContent(rtbShvMessageContent, SelectedShvSchuldbemiddelingResourceItem);
                     break;
-                case FlowType.SchuldbemiddelingEnSaneringKredieten when CurrentShvFlowVersion?.Major == 1:
+                case FlowType.SbEnSk when CurrentShvFlowVersion?.Major == 1:
                     SelectedShvSbEnSkResourceItem = FormHelperMethods.GetSelectedValue<ResourceItem<SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService.BerichtType>>(cbShvMessageType);
                     UpdateTextBoxContent(rtbShvMessageContent, SelectedShvSbEnSkResourceItem);
                     break;
-                case FlowType.SchuldbemiddelingEnSaneringKredieten when CurrentShvFlowVersion?.Major == 2:
+                case FlowType.SbEnSk when CurrentShvFlowVersion?.Major == 2:
                     SelectedShvSbEnSkV2ResourceItem = FormHelperMethods.GetSelectedValue<ResourceItem<SoapEndpoint.Service.Flows.SbEnSk.v2.ShvService.BerichtType>>(cbShvMessageType);
                     UpdateTextBoxContent(rtbShvMessageContent, SelectedShvSbEnSkV2ResourceItem);
                     break;
@@ -110,7 +107,7 @@ namespace SoapEndpoint.Tester
                     SelectedShvInventarisatieResourceItem = FormHelperMethods.GetSelectedValue<ResourceItem<SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService.BerichtType>>(cbShvMessageType);
                     UpdateTextBoxContent(rtbShvMessageContent, SelectedShvInventarisatieResourceItem);
                     break;
-                case FlowType.BezwarenEnHoorzittingen when CurrentShvFlowVersion?.Major == 1:
+                case FlowType.BrEnHf when CurrentShvFlowVersion?.Major == 1:
                     SelectedShvBrEnHfResourceItem = FormHelperMethods.GetSelectedValue<ResourceItem<SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.BerichtType>>(cbShvMessageType);
                     UpdateTextBoxContent(rtbShvMessageContent, SelectedShvBrEnHfResourceItem);
                     break;

@@ -13,10 +13,10 @@ public static class CertificateHelper
 
     public static OrganisatieType? GetOrganisationType(CertificateItem certificate)
     {
-        if (certificate.Certificate.Subject.Contains("OU=SHV")) return OrganisatieType.SHV;
-        if (certificate.Certificate.Subject.Contains("OU=SE")) return OrganisatieType.SE;
-        if (certificate.Name.Contains("SHV")) return OrganisatieType.SHV;
-        if (certificate.Name.Contains("SE")) return OrganisatieType.SE;
+        if (certificate.Certificate.Subject.Contains("OU=SHV")) return OrganisatieType.Schuldhulpverlener;
+        if (certificate.Certificate.Subject.Contains("OU=SE")) return OrganisatieType.Schuldeiser;
+        if (certificate.Name.Contains("SHV")) return OrganisatieType.Schuldhulpverlener;
+        if (certificate.Name.Contains("SE")) return OrganisatieType.Schuldeiser;
         return null;
     }
 

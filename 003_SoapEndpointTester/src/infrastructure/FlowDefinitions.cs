@@ -12,13 +12,13 @@ public static class FlowDefinitions
 	
 	public static FlowDefinition SchuldBemiddelingFlow => new()
 	{
-		FlowType = FlowType.SchuldBemiddeling,
+		FlowType = FlowType.Schuldbemiddeling,
 		SupportedVersions = [ new Version(1, 0), new Version(1, 1)]
 	};
 
 	public static FlowDefinition SbEnSkFlow => new()
 	{
-		FlowType = FlowType.SchuldBemiddelingEnSchuldsanering,
+		FlowType = FlowType.SbEnSk,
 		SupportedVersions = [ new Version(1, 0), new Version(2, 0)]
 	};
 
@@ -36,7 +36,7 @@ public static class FlowDefinitions
 
 	public static FlowDefinition BrEnHfFlow => new()
 	{
-		FlowType = FlowType.BreenHf,
+		FlowType = FlowType.BrEnHf,
 		SupportedVersions = [ new Version(1, 0)]
 	};
 	
@@ -48,13 +48,13 @@ public static class FlowDefinitions
 
 	public static FlowDefinition PauzeSignaalFlow => new()
 	{
-		FlowType = FlowType.Pauzesignaal,
+		FlowType = FlowType.PauzeSignaal,
 		SupportedVersions = [ new Version(1, 0)]
 	};
 	
 	public static FlowDefinition ShvSignaalFlow => new()
 	{
-		FlowType = FlowType.SHVSignaal,
+		FlowType = FlowType.ShvSignaal,
 		SupportedVersions = [ new Version(1, 0)]
 	};
 	

@@ -14,10 +14,10 @@ public static class FormHelperMethods
 {
     #region Textbox Helper Methods
 	
-	public static Guid ParseGuid(string input) => string.IsNullOrEmpty(input) ? Guid.Empty : Guid.Parse(input);
-	public static void SetGuid(TextBox tb) => tb.Text = Guid.NewGuid().ToString();
+	public static Guid ParseGuid(this string input) => string.IsNullOrEmpty(input) ? Guid.Empty : Guid.Parse(input);
+	public static void SetGuid(this TextBox tb) => tb.Text = Guid.NewGuid().ToString();
 	
-	public static Guid? ParseOptionalGuid(string value) => string.IsNullOrWhiteSpace(value) ? null : Guid.Parse(value);
+	public static Guid? ParseOptionalGuid(this string value) => string.IsNullOrWhiteSpace(value) ? null : Guid.Parse(value);
 	
 	public static string? GetOptionalValueAsString(string value) => string.IsNullOrWhiteSpace(value) ? null : value;
 	
@@ -25,7 +25,7 @@ public static class FormHelperMethods
 
     #region Datagridview Helper Methods
 
-    public static void BindData<T>(DataGridView dgv, IEnumerable<T> items, Func<T, object[]> converter) where T : class
+    public static void BindData<T>(this DataGridView dgv, IEnumerable<T> items, Func<T, object[]> converter) where T : class
 	{
 		dgv.Rows.Clear();
 		
@@ -55,7 +55,7 @@ public static class FormHelperMethods
     private static List<string> EnumStrings<T>() where T: Enum 
 	    => [ "Alle", .. Enum.GetValues(typeof(T)).Cast<T>().Select(t => t.ToString())];
 
-	public static void BindFlows(ComboBox cb, FlowType? defaultFlowType = null, bool includeAllOption = false)
+	public static void BindFlows(this ComboBox cb, FlowType? defaultFlowType = null, bool includeAllOption = false)
 	{
 		var items = Enum.GetValues(typeof(FlowType));
 		if (includeAllOption) cb.DataSource = EnumStrings<FlowType>();
@@ -63,14 +63,14 @@ public static class FormHelperMethods
 		if (defaultFlowType != null) cb.SelectedItem = includeAllOption ? defaultFlowType.Value.ToString() : defaultFlowType;
 	}
 
-    public static void BindVersions(ComboBox cb, Version[] versions, Version? defaultVersion = null)
+    public static void BindVersions(this ComboBox cb, Version[] versions, Version? defaultVersion = null)
 	{
 		cb.DataSource = versions.Clone();
 		cb.DisplayMember = "Name";
 		if (defaultVersion != null) cb.SelectedItem = defaultVersion;
 	}
 	
-	public static void BindVersions(ListBox cb, Version[] versions)
+	public static void BindVersions(this ListBox cb, Version[] versions)
 	{
 		cb.DataSource = versions.Clone();
 		cb.DisplayMember = "Name";
@@ -91,7 +91,7 @@ public static class FormHelperMethods
 		}
 	}
 	
-	public static void BindEnvironments(ComboBox cb, Environment environment)
+	public static void BindEnvironments(this ComboBox cb, Environment environment)
 	{
 		cb.DataSource = Environments.Items;
 		cb.DisplayMember = nameof(Environment.Name);
@@ -101,7 +101,7 @@ public static class FormHelperMethods
 	public static void BindMessageTypes<TMessageType>(ComboBox cb) where TMessageType : Enum
 	    => cb.DataSource = EnumStrings<TMessageType>();
 
-    public static void BindOrganizationTypes(ComboBox cb, Version systemVersion)
+    public static void BindOrganizationTypes(this ComboBox cb, Version systemVersion)
     {
 	    switch (systemVersion.Major)
 	    {
@@ -116,7 +116,7 @@ public static class FormHelperMethods
 	    }
     }
 
-    public static void BindCertificate(ComboBox cb, IList<CertificateItem> items, string? emptyItemText = null)
+    public static void BindCertificate(this ComboBox cb, IList<CertificateItem> items, string? emptyItemText = null)
     {
 	    if (!string.IsNullOrWhiteSpace(emptyItemText))
 	    {
@@ -127,11 +127,11 @@ public static class FormHelperMethods
 	    cb.DisplayMember = nameof(CertificateItem.Name);
     }
 
-    public static X509Certificate2? GetCertificate(ComboBox combobox) => (combobox.SelectedItem as CertificateItem)?.Certificate;
+    public static X509Certificate2? GetCertificate(this ComboBox combobox) => (combobox.SelectedItem as CertificateItem)?.Certificate;
 
-    public static T? GetSelectedValue<T>(ComboBox combobox) where T : class => combobox.SelectedItem as T;
+    public static T? GetSelectedValue<T>(this ComboBox combobox) where T : class => combobox.SelectedItem as T;
     
-    public static T? GetSelectedItem<T>(DataGridView dgv) where T : class => dgv.CurrentCell == null ? null : dgv.Rows[dgv.CurrentCell.RowIndex].Tag as T;
+    public static T? GetSelectedItem<T>(this DataGridView dgv) where T : class => dgv.CurrentCell == null ? null : dgv.Rows[dgv.CurrentCell.RowIndex].Tag as T;
 
     #endregion
 
@@ -169,7 +169,7 @@ public static class FormHelperMethods
 	    return false;
     }
     
-    public static void AddColoredMessage(RichTextBox rtb, string message, bool success = true)
+    public static void AddColoredMessage(this RichTextBox rtb, string message, bool success = true)
     {
 	    if (rtb.InvokeRequired)
 	    {

@@ -4,7 +4,7 @@ namespace SoapEndpoint.Tester.Infrastructure;
 
 public static class RtbHelper
 {
-	public static void HighlightRTF(RichTextBox rtb)
+	public static void HighlightRTF(this RichTextBox rtb)
 	{
 		var i = 0;
 		var text = rtb.Text;

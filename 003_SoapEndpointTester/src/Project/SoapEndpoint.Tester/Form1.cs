@@ -1,22 +1,7 @@
 using AutoMapper;
 
-using SoapEndpoint.Service.Flows.BewindvoeringService;
-using SoapEndpoint.Service.Flows.BezwaarBeroepService;
-using SoapEndpoint.Service.Flows.BrEnHfService;
-using SoapEndpoint.Service.Flows.BsEnIhService;
-using SoapEndpoint.Service.Flows.IhfService;
-using SoapEndpoint.Service.Flows.InventarisatieService;
-using SoapEndpoint.Service.Flows.KlachtService;
-using SoapEndpoint.Service.Flows.MaatregelService;
-using SoapEndpoint.Service.Flows.PauzeSignaalService;
-using SoapEndpoint.Service.Flows.RecipientService;
-using SoapEndpoint.Service.Flows.SchuldhulpInitieelService;
-using SoapEndpoint.Service.Flows.ShvSignaalService;
-using SoapEndpoint.Service.Flows.VerificatieService;
-using SoapEndpoint.Service.Flows.WaarborgfondsService;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
-using SoapEndpoint.Service.Proxy.ProxyBuilder;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem;
 using SoapEndpoint.Tester.Infrastructure;
 using SoapEndpoint.Tester.Scenario;
@@ -78,23 +63,7 @@ namespace SoapEndpoint.Tester
         {
             return ExecuteAsync(async () =>
             {
-                var proxyRequest = new ShvProxyRequest(CurrentSystemVersion, null, null, CurrentEnvironment, _urlInfo, certificate, false);
-                var conversationProxy = new ShvProxyBuilder(proxyRequest)
-                    .CreateProxyForWaarborgfonds()
-                    .CreateProxyForIh()
-                    .CreateProxyForBw()
-                    .CreateProxyForSk()
-                    .CreateProxyForKlacht()
-                    .CreateProxyForRecipient()
-                    .CreateProxyForVerificatie()
-                    .CreateProxyForBsenIh()
-                    .CreateProxyForBrEnHf()
-                    .CreateProxyForMaatregel()
-                    .CreateProxyForInventarisatie()
-                    .CreateProxyForBezwaarBeroep()
-                    .CreateProxyForPauzeSignaal()
-                    .CreateProxyForShvSignaal()
-                    .ProxyValues.ConversationInfo;
+                var conversationProxy = _urlInfo.GetLogbookProxy(certificate, CurrentEnvironment, CurrentSystemVersion);
 
                 if (conversationProxy == null)
                 {
@@ -108,14 +77,15 @@ namespace SoapEndpoint.Tester
                     return;
                 }
 
-                var conversation = await conversationProxy.GetConversationAsync(reference.Value);
+                var conversation = await conversationProxy.GetConversationAsync(new ConversatieLogboekZoekberichtModel { Referentienummer = reference.Value });
                 if (conversation == null)
                 {
                     AddMessage("Conversation not found", true);
                     return;
                 }
 
-                if (dgvConversationLogs.DataSource is not ObservableCollection<ConversatieLogModel> dataSource)
+                LblConversationState.Text = conversation.Staat;
+                if (dgvConversationLogs.DataSource is not ObservableCollection<LogboekBerichtModel> dataSource)
                 {
                     dataSource = [];
                     dgvConversationLogs.DataSource = dataSource;
@@ -125,8 +95,8 @@ namespace SoapEndpoint.Tester
                     dataSource.Clear();
                 }
 
-                conversation.Berichten.Each(x => dataSource.Add(x));
-                AddMessage($"Conversation found {conversation.Reference}", true);
+                conversation.Berichten.ForEach(x => dataSource.Add(x));
+                AddMessage($"Conversation found {conversation.Referentienummer}", true);
             });
         }
 
@@ -253,15 +223,15 @@ namespace SoapEndpoint.Tester
 
             switch (SelectedScenarioFlowType)
             {
-                case FlowType.Logboek:
+                case FlowType.Schuldbemiddeling:
                     ShowConversationDetail<Service.Systeem.v1.LogbookService.Berichttype>(result.Conversation.Reference, result.Scenario.Manager.ShvCertificate);
                     break;
 
-                case FlowType.SchuldhulpAanvraag:
+                case FlowType.SbEnSk:
                     ShowConversationDetail<Service.Flows.SbEnSk.v1.ShvService.BerichtType>(result.Conversation.Reference, result.Scenario.Manager.ShvCertificate);
                     break;
 
-                case FlowType.Rechthulp:
+                case FlowType.Bewindvoering:
                     ShowConversationDetail<Service.Flows.Bewindvoering.v1.ShvService.BerichtType>(result.Conversation.Reference, result.Scenario.Manager.ShvCertificate);
                     break;
 
@@ -273,7 +243,7 @@ namespace SoapEndpoint.Tester
                     ShowConversationDetail<Service.Flows.Inventarisatie.v1.ShvService.BerichtType>(result.Conversation.Reference, result.Scenario.Manager.ShvCertificate);
                     break;
 
-                case FlowType.BrFh:
+                case FlowType.BrEnHf:
                     ShowConversationDetail<Service.Flows.BrEnHf.v1.ShvService.BerichtType>(result.Conversation.Reference, result.Scenario.Manager.ShvCertificate);
                     break;
 
@@ -427,7 +397,7 @@ namespace SoapEndpoint.Tester
             }
             else
             {
-                var flowType = Enum.TryParse(cbLogbookFlowType.SelectedItem?.ToString(), out FlowType parsedType) ? parsedType : FlowType.Logboek;
+                var flowType = Enum.TryParse(cbLogbookFlowType.SelectedItem?.ToString(), out FlowType parsedType) ? parsedType : FlowType.Schuldbemiddeling;
                 SelectedLogbookFlowType = flowType;
                 var versions = FlowDefinitions.VersionsForFlowType(flowType);
                 FormHelperMethods.BindVersions(cbLogbookFlowVersion, versions);

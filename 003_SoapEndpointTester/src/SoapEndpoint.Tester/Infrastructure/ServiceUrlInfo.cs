@@ -82,19 +82,19 @@ public class ServiceUrlInfo
     {
         string resultUrl = flowType switch
         {
-            FlowType.SchuldhulpverleningRegelen => $"{environment?.BaseAddress}/{ShvService}/v{flowVersion.Major}",
-            FlowType.SchuldeisersbemiddelingUitstelBetaling =>
+            FlowType.Schuldbemiddeling => $"{environment?.BaseAddress}/{ShvService}/v{flowVersion.Major}",
+            FlowType.SbEnSk =>
                 $"{environment?.BaseAddress}/flows/sb_sk/{ShvService}/v{flowVersion.Major}",
             FlowType.Waarborgfonds =>
                 $"{environment?.BaseAddress}/flows/waarborgfonds/{ShvService}/v{flowVersion.Major}",
             FlowType.Inventarisatie =>
                 $"{environment?.BaseAddress}/flows/inventarisatie/{ShvService}/v{flowVersion.Major}",
-            FlowType.BeschikkingRechterBedrijfHerstel =>
+            FlowType.BrEnHf =>
                 $"{environment?.BaseAddress}/flows/br_hf/{ShvService}/v{flowVersion.Major}",
             FlowType.Bewindvoering =>
                 $"{environment?.BaseAddress}/flows/bewindvoering/{ShvService}/v{flowVersion.Major}",
             FlowType.PauzeSignaal => $"{environment?.BaseAddress}/flows/pauze_signaal/{ShvService}/v{flowVersion.Major}",
-            FlowType.SchuldhulpverleningSignaal =>
+            FlowType.ShvSignaal =>
                 $"{environment?.BaseAddress}/flows/shv_signaal/{ShvService}/v{flowVersion.Major}",
             FlowType.VroegSignaal =>
                 $"{environment?.BaseAddress}/flows/vroeg_signaal/{ShvService}/v{flowVersion.Major}",
@@ -108,14 +108,14 @@ public class ServiceUrlInfo
     {
         string resultUrl = flowType switch
         {
-            FlowType.SchuldhulpverleningRegelen => $"{environment?.BaseAddress}/{SeService}/v{flowVersion.Major}",
-            FlowType.SchuldeisersbemiddelingUitstelBetaling =>
+            FlowType.Schuldbemiddeling => $"{environment?.BaseAddress}/{SeService}/v{flowVersion.Major}",
+            FlowType.SbEnSk =>
                 $"{environment?.BaseAddress}/flows/sb_sk/{SeService}/v{flowVersion.Major}",
             FlowType.Waarborgfonds =>
                 $"{environment?.BaseAddress}/flows/waarborgfonds/{SeService}/v{flowVersion.Major}",
             FlowType.Inventarisatie =>
                 $"{environment?.BaseAddress}/flows/inventarisatie/{SeService}/v{flowVersion.Major}",
-            FlowType.BeschikkingRechterBedrijfHerstel =>
+            FlowType.BrEnHf =>
                 $"{environment?.BaseAddress}/flows/br_hf/{SeService}/v{flowVersion.Major}",
             FlowType.Bewindvoering =>
                 $"{environment?.BaseAddress}/flows/bewindvoering/{SeService}/v{flowVersion.Major}",

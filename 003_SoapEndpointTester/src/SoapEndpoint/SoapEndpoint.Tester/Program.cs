@@ -35,7 +35,9 @@ namespace SoapEndpoint.Tester
             
 
             Application.EnableVisualStyles();
+#if NET
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
             Application.SetCompatibleTextRenderingDefault(false);
 
             if (UseSimpleMode) { Application.Run(new SimpleModeForm()); }

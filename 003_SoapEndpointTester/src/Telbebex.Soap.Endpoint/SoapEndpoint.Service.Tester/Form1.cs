@@ -49,7 +49,7 @@ public partial class Form1 : Form
         }
         else
         {
-            using var rootBelratroCertificate = X509CertificateLoader.LoadCertificate(Resources.Belratro_Root_Cert);
+            using var rootBelratroCertificate = new X509Certificate2(Resources.Belratro_Root_Cert);
             Certificates = LoadCertificates(rootBelratroCertificate)!;
             ShvCertificates = Certificates.Where(c => c.Type == OrganisatieType.Schuldhulpverlener).ToList();
             SeCertificates = Certificates.Where(c => c.Type == OrganisatieType.Schuldeiser).ToList();
@@ -96,7 +96,7 @@ public partial class Form1 : Form
             var model = new AdresboekZoekBerichtModel
             {
                 Naam = txtOrgNameFilter.Text,
-                OrganisatieType = cbOrganisationType.SelectedItem.ToString().ParseOrganizationType(CurrentSystemVersion),
+                OrganisatieType = ParseOrganizationType(cbOrganisationType.SelectedItem.ToString(), CurrentSystemVersion),
             };
 
             if (cbIsBelratroMember.CheckState != CheckState.Indeterminate)
@@ -149,10 +149,10 @@ public partial class Form1 : Form
         ListVroegSignaalVersions.BindVersions(FlowDefinitions.VroegSignaalFlow.SupportedVersions);
 
         _supportedFlowsBoxes.Add(FlowType.Schuldbemiddeling, ListSchuldbemiddelingVersions);
-        _supportedFlowsBoxes.Add(FlowType.SchuldbemiddelingEnSaneringskrediet, ListSbEnSkVersions);
+        _supportedFlowsBoxes.Add(FlowType.SbEnSk, ListSbEnSkVersions);
         _supportedFlowsBoxes.Add(FlowType.Waarborgfonds, ListWaarborgfondsVersions);
         _supportedFlowsBoxes.Add(FlowType.Inventarisatie, ListInventarisatieVersions);
-        _supportedFlowsBoxes.Add(FlowType.BeroepOpRestschuldEnHardheidsclausule, ListBrEnHfVersions);
+        _supportedFlowsBoxes.Add(FlowType.BrEnHf, ListBrEnHfVersions);
         _supportedFlowsBoxes.Add(FlowType.Bewindvoering, ListBewindvoeringVersions);
         _supportedFlowsBoxes.Add(FlowType.PauzeSignaal, ListPauzeSignaalVersions);
         _supportedFlowsBoxes.Add(FlowType.ShvSignaal, ListShvSignaalVersions);        
@@ -347,16 +347,16 @@ public partial class Form1 : Form
             var bericht = cbLogMessageType.SelectedItem?.ToString();
             var model = new LogboekZoekberichtModel
             {
-                Referentienummer = GetOptionalGuid(txtLogReference),
-                ConversatieReferentienummer = GetOptionalGuid(txtLogConversationReference),
-                CrossReferentienummer = GetOptionalGuid(txtLogCrossReference),
-                Afzender = GetOptionalGuid(txtLogSender),
-                Ontvanger = GetOptionalGuid(txtLogReceiver),
+                Referentienummer = ParseGuid(txtLogReference),
+                ConversatieReferentienummer = ParseGuid(txtLogConversationReference),
+                CrossReferentienummer = ParseGuid(txtLogCrossReference),
+                Afzender = ParseGuid(txtLogSender),
+                Ontvanger = ParseGuid(txtLogReceiver),
                 Flow = SelectedLogbookFlowType?.ToString(),
                 Versie = CurrentLogbookFlowVersion?.ToString(),
                 BerichtType = bericht != "Alle" ? bericht : null,
-                AfzenderOrganisatieType = cbLogSenderOrganizationType.Text.ParseOrganizationType(CurrentSystemVersion),
-                OntvangerOrganisatieType = cbLogReceiverOrganizationType.Text.ParseOrganizationType(CurrentSystemVersion)
+                AfzenderOrganisatieType = ParseOrganizationType(cbLogSenderOrganizationType.Text, CurrentSystemVersion),
+                OntvangerOrganisatieType = ParseOrganizationType(cbLogReceiverOrganizationType.Text, CurrentSystemVersion)
             };
 
             if (CurrentSystemVersion == SystemVersions.V1_0)
@@ -422,13 +422,7 @@ public partial class Form1 : Form
 
     private Task LoadOrganizationDetailAsync()
     {
-        return ExecuteAsync(async () =>
-        {
-            var model = new OrganisatieGetRequest(CurrentOrganizationGuid, CurrentOrganizationVersion!.ToString());
-            var proxy = _urlInfo.GetOrganizationProxy(cbOrganizationCertficate.GetCertificate(), CurrentEnvironment, CurrentSystemVersion);
-            var response = await proxy.GetOrganizationDetails(model);
-            rtbOrganizationDetails.Text = response.RawContent;
-        });
+        return ExecuteAsync(GetOrganizationFromAddressBook);
     }
 
     #endregion

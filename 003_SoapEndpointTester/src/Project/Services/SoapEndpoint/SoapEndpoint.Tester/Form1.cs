@@ -1,29 +1,20 @@
 using AutoMapper;
 using SoapEndpoint.Service.Proxy;
-using SoapEndpoint.Service.Proxy.Extensions;
 using SoapEndpoint.Service.Proxy.Models;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.ResourceItems;
-using SoapEndpoint.Service.Proxy.Security;
-using SoapEndpoint.Service.Systeem.v1.AddressBookService;
-using SoapEndpoint.Service.Systeem.v1.AutoReplyService;
-using SoapEndpoint.Service.Systeem.v1.CommonTypes;
-using SoapEndpoint.Service.Systeem.v1.ConversationService;
-using SoapEndpoint.Service.Systeem.v1.InformationExchangeService;
 using SoapEndpoint.Service.Systeem.v1.LogbookService;
 using SoapEndpoint.Service.Systeem.v1.MessageBoxService;
-using SoapEndpoint.Service.Systeem.v1.OrganisationService;
 using SoapEndpoint.Tester.Infrastructure;
 using SoapEndpoint.Tester.Scenario;
+using Environment = SoapEndpoint.Tester.Infrastructure.Environment;
 using System.ComponentModel;
 using System.IO.Compression;
 using System.Net.Security;
 using System.ServiceModel;
 using System.Security.Cryptography.X509Certificates;
-using ServiceVersion = SoapEndpoint.Service.Proxy.ResourceItems.ServiceVersion;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using System.Xml.Serialization;
-using SoapEndpoint.Tester.Validation;
 
 namespace SoapEndpoint.Tester;
 
