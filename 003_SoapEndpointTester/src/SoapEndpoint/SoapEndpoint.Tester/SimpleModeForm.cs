@@ -1,0 +1,9 @@
+namespace SoapEndpoint.Tester;
+
+public partial class SimpleModeForm : Form
+{
+    public SimpleModeForm()
+    {
+        InitializeComponent();
+    }
+}
