@@ -181,8 +181,6 @@ partial class Form1
         this.ListShvSignaalVersions = new System.Windows.Forms.ListBox();
         this.label57 = new System.Windows.Forms.Label();
         this.ListVroegSignaalVersions = new System.Windows.Forms.ListBox();
-        this.label58 = new System.Windows.Forms.Label();
-        this.rtbOrganizationDetails = new System.Windows.Forms.RichTextBox();
         this.tabPageLogbook = new System.Windows.Forms.TabPage();
         this.label59 = new System.Windows.Forms.Label();
         this.cbLogCertificate = new System.Windows.Forms.ComboBox();
@@ -1344,8 +1342,6 @@ partial class Form1
         this.tabPageOrganization.Controls.Add(this.ListShvSignaalVersions);
         this.tabPageOrganization.Controls.Add(this.label57);
         this.tabPageOrganization.Controls.Add(this.ListVroegSignaalVersions);
-        this.tabPageOrganization.Controls.Add(this.label58);
-        this.tabPageOrganization.Controls.Add(this.rtbOrganizationDetails);
         this.tabPageOrganization.Location = new System.Drawing.Point(4, 22);
         this.tabPageOrganization.Name = "tabPageOrganization";
         this.tabPageOrganization.Padding = new System.Windows.Forms.Padding(3);
@@ -1919,24 +1915,6 @@ partial class Form1
         this.ListVroegSignaalVersions.Size = new System.Drawing.Size(110, 64);
         this.ListVroegSignaalVersions.TabIndex = 62;
         this.ListVroegSignaalVersions.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.FlowListBox_DrawItem);
-        // 
-        // label58
-        // 
-        this.label58.AutoSize = true;
-        this.label58.Location = new System.Drawing.Point(880, 295);
-        this.label58.Name = "label58";
-        this.label58.Size = new System.Drawing.Size(60, 13);
-        this.label58.TabIndex = 63;
-        this.label58.Text = "Details:";
-        // 
-        // rtbOrganizationDetails
-        // 
-        this.rtbOrganizationDetails.Location = new System.Drawing.Point(880, 313);
-        this.rtbOrganizationDetails.Name = "rtbOrganizationDetails";
-        this.rtbOrganizationDetails.ReadOnly = true;
-        this.rtbOrganizationDetails.Size = new System.Drawing.Size(358, 251);
-        this.rtbOrganizationDetails.TabIndex = 64;
-        this.rtbOrganizationDetails.Text = "";
         // 
         // tabPageLogbook
         // 
@@ -2973,8 +2951,6 @@ partial class Form1
     private System.Windows.Forms.ListBox ListShvSignaalVersions;
     private System.Windows.Forms.Label label57;
     private System.Windows.Forms.ListBox ListVroegSignaalVersions;
-    private System.Windows.Forms.Label label58;
-    private System.Windows.Forms.RichTextBox rtbOrganizationDetails;
     private System.Windows.Forms.TabPage tabPageLogbook;
     private System.Windows.Forms.Label label59;
     private System.Windows.Forms.ComboBox cbLogCertificate;
