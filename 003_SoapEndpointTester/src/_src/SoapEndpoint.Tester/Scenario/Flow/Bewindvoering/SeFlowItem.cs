@@ -18,8 +18,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Bewindvoering
         public SeFlowItem(Service.Flows.Bewindvoering.v1.ShvService.BerichtType seType)
             : base(seType
                   ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {

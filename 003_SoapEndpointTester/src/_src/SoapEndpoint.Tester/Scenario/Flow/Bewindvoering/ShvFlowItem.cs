@@ -7,8 +7,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Bewindvoering
         public ShvFlowItem(Service.Flows.Bewindvoering.v1.ShvService.BerichtType shvType, bool hasAttachment = false)
             : base(shvType
                   ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.Bewindvoering.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,hasAttachment
                   ,false)
         {

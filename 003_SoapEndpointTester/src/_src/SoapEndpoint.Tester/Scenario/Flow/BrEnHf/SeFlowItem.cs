@@ -18,8 +18,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.BrEnHf
         public SeFlowItem(Service.Flows.BrEnHf.v1.ShvService.BerichtType seType)
             : base(seType
                   ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {

@@ -7,8 +7,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.BrEnHf
         public ShvFlowItem(Service.Flows.BrEnHf.v1.ShvService.BerichtType shvType, bool hasAttachment = false)
             : base(shvType
                   ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.BrEnHf.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,hasAttachment
                   ,false)
         {

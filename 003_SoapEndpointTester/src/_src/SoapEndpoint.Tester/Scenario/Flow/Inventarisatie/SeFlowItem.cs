@@ -18,8 +18,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Inventarisatie
         public SeFlowItem(Service.Flows.Inventarisatie.v1.ShvService.BerichtType seType)
             : base(seType
                   ,Service.Flows.Inventarisatie.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.Inventarisatie.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.Inventarisatie.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {

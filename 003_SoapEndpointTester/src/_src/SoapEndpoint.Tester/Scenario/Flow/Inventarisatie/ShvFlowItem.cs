@@ -7,8 +7,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Inventarisatie
         public ShvFlowItem(Service.Flows.Inventarisatie.v1.ShvService.BerichtType shvType, bool hasAttachment = false)
             : base(shvType
                   ,Service.Flows.Inventarisatie.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.Inventarisatie.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.Inventarisatie.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,hasAttachment
                   ,false)
         {

@@ -18,8 +18,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.PauzeSignaal
         public SeFlowItem(Service.Flows.PauzeSignaal.v1.ShvService.BerichtType seType)
             : base(seType
                   ,Service.Flows.PauzeSignaal.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.PauzeSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.PauzeSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {

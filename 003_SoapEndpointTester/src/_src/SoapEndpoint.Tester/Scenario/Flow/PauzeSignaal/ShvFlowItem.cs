@@ -7,8 +7,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.PauzeSignaal
         public ShvFlowItem(Service.Flows.PauzeSignaal.v1.ShvService.BerichtType shvType)
             : base(shvType
                   ,Service.Flows.PauzeSignaal.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.PauzeSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.PauzeSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {

@@ -18,7 +18,7 @@ namespace SoapEndpoint.Tester.Scenario.Flow.SbEnSk
         public SeFlowItem(Service.Flows.SbEnSk.v1.ShvService.BerichtType seType)
             : base(seType
                   , Service.Flows.SbEnSk.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  , Service.Flows.SbEnSk.v1.ShvService.BerichtType.SYS_Acknowledge
+                  , default
                   , Service.Flows.SbEnSk.v1.ShvService.BerichtType.SYS_AfleverBericht
                   ,false
                   ,false)

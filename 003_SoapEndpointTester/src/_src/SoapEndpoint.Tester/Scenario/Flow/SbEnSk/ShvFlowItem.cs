@@ -7,8 +7,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.SbEnSk
         public ShvFlowItem(Service.Flows.SbEnSk.v1.ShvService.BerichtType shvType, bool hasAttachment = false)
             : base(shvType
                   ,Service.Flows.SbEnSk.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.SbEnSk.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.SbEnSk.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,hasAttachment
                   ,false)
         {

@@ -7,9 +7,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Schuldbemiddeling
         public SeFlowItem(Service.Systeem.v1.LogbookService.Berichttype seType,
                           Service.Systeem.v1.LogbookService.Berichttype shvType)
                 : base(seType
-                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                      ,Service.Systeem.v1.LogbookService.Berichttype.SYS_AfleverBericht
                       ,shvType
-                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                      ,Service.Systeem.v1.LogbookService.Berichttype.SYS_AfleverBericht
                       ,false
                       ,false)
         {
@@ -18,9 +18,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Schuldbemiddeling
 
         public SeFlowItem(Service.Systeem.v1.LogbookService.Berichttype seType)
                 : base(seType
-                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
-                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
-                      ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
+                      ,Service.Systeem.v1.LogbookService.Berichttype.SYS_AfleverBericht
+                      ,default
+                      ,default
                       ,false
                       ,false)
         {

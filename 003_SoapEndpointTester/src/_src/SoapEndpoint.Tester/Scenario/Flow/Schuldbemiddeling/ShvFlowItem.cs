@@ -6,9 +6,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Schuldbemiddeling
     {
         public ShvFlowItem(Service.Systeem.v1.LogbookService.Berichttype shvType)
             : base(shvType
-                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
-                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
-                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Ontvangstbevestiging
+                  ,Service.Systeem.v1.LogbookService.Berichttype.SYS_AfleverBericht
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {
@@ -17,9 +17,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Schuldbemiddeling
         public ShvFlowItem(Service.Systeem.v1.LogbookService.Berichttype shvType
                           ,Service.Systeem.v1.LogbookService.Berichttype seType)
             : base(shvType
-                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                  ,Service.Systeem.v1.LogbookService.Berichttype.SYS_AfleverBericht
                   ,seType
-                  ,Service.Systeem.v1.LogbookService.Berichttype.B11_Afleverbericht
+                  ,Service.Systeem.v1.LogbookService.Berichttype.SYS_AfleverBericht
                   ,false
                   ,false)
         {

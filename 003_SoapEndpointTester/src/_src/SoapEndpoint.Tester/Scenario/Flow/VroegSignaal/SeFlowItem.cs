@@ -19,8 +19,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.VroegSignaal
         public SeFlowItem(Service.Flows.VroegSignaal.v1.ShvService.BerichtType seType)
             : base(seType
                   ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {

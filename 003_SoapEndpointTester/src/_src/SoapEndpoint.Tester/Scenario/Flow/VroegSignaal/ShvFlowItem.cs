@@ -7,8 +7,8 @@ namespace SoapEndpoint.Tester.Scenario.Flow.VroegSignaal
         public ShvFlowItem(Service.Flows.VroegSignaal.v1.ShvService.BerichtType shvType)
             : base(shvType
                   ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.VroegSignaal.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {

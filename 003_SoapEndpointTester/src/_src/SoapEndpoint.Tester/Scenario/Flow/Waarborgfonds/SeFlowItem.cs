@@ -8,9 +8,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds
                          ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType          shvType
                          ,bool                                                           hasAttachment = true)
             : base(seType
-                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Afleverbericht
                   ,shvType
-                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Afleverbericht
                   ,false
                   ,hasAttachment)
         {
@@ -19,9 +19,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds
         public SeFlowItem(Service.Flows.Waarborgfonds.v1.ShvService.BerichtType seType
                          , bool                                                  hasAttachment = true)
             : base(seType
-                  , Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  , Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Acknowledge
-                  , Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Acknowledge
+                  , Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Afleverbericht
+                  , default
+                  , default
                   , false
                   , hasAttachment)
         {

@@ -6,9 +6,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds
     {
         public ShvFlowItem(Service.Flows.Waarborgfonds.v1.ShvService.BerichtType shvType)
             : base(shvType
-                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_AfleverBericht
-                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Acknowledge
-                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Acknowledge
+                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Afleverbericht
+                  ,default
+                  ,default
                   ,false
                   ,false)
         {
@@ -19,9 +19,9 @@ namespace SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds
                           ,bool                                                  shvHasAttachment = false
                           ,bool                                                  seHasAttachment  = true)
             : base(shvType
-                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Afleverbericht
                   ,seType
-                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_AfleverBericht
+                  ,Service.Flows.Waarborgfonds.v1.ShvService.BerichtType.SYS_Afleverbericht
                   ,shvHasAttachment
                   ,seHasAttachment)
         {
