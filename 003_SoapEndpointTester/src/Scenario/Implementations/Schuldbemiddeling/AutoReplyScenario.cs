@@ -9,6 +9,8 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
 
         public override string Name => "Auto Reply Scenario";
 
+        public override bool DisplayInList => false;
+
         public TimeSpan PollInterval = TimeSpan.FromSeconds(5);
 
         #endregion
@@ -107,11 +109,11 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         {
             switch (input)
             {
-                case ShvService.Berichttype.SE_Messagestatus: return ShvService.Berichttype.SHV_Akkoord_Saldoberekening;
-                case ShvService.Berichttype.SE_Toewijs_Vrije_Verdeling:
-                case ShvService.Berichttype.SE_InformatieAanvraag: return ShvService.Berichttype.SHV_MessageStatusResult;
-                case ShvService.Berichttype.SE_Stopgezet: return ShvService.Berichttype.SHV_Hervat;
-                case ShvService.Berichttype.SE_Notification: return ShvService.Berichttype.SHV_Informatie_Opvragen;
+                case ShvService.Berichttype.SE_SaldoverzoekAntwoord: return ShvService.Berichttype.SHV_Betaalvoorstel;
+                case ShvService.Berichttype.SE_BetaalvoorstelAntwoord:
+                case ShvService.Berichttype.SE_SaldoverzoekAntwoordStandaardAkkoord: return ShvService.Berichttype.SHV_SchuldregelingGeaccordeerd;
+                case ShvService.Berichttype.SE_Statusverzoek: return ShvService.Berichttype.SHV_Statusbericht;
+                case ShvService.Berichttype.SE_KlantGemeldVoorShvAntwoord: return ShvService.Berichttype.SHV_Saldoverzoek;
             }
 
             return null;
@@ -121,13 +123,13 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         {
             switch (input)
             {
-                case ShvService.Berichttype.SHV_Informatie_Opvragen:
-                case ShvService.Berichttype.SHV_Terugbetaling_Opschorten:
-                case ShvService.Berichttype.SHV_Bijzondere_Doelgroep:
-                case ShvService.Berichttype.SHV_Schuldgroepering_Opschorten: return ShvService.Berichttype.SE_Messagestatus;
-                case ShvService.Berichttype.SHV_Akkoord_Saldoberekening: return ShvService.Berichttype.SE_Toewijs_Vrije_Verdeling;
-                case ShvService.Berichttype.SHV_Betaalkomt_Onderhandeling:
-                case ShvService.Berichttype.SHV_Foutbericht: return ShvService.Berichttype.SE_Notification;
+                case ShvService.Berichttype.SHV_Saldoverzoek:
+                case ShvService.Berichttype.SHV_SaldoverzoekNuts:
+                case ShvService.Berichttype.SHV_SaldoverzoekPubliek:
+                case ShvService.Berichttype.SHV_SaldoverzoekZorg: return ShvService.Berichttype.SE_SaldoverzoekAntwoord;
+                case ShvService.Berichttype.SHV_Betaalvoorstel: return ShvService.Berichttype.SE_BetaalvoorstelAntwoord;
+                case ShvService.Berichttype.SHV_KlantGemeldVoorShv:
+                case ShvService.Berichttype.SHV_KlantBsnGemeldVoorShv: return ShvService.Berichttype.SE_KlantGemeldVoorShvAntwoord;
             }
 
             return null;

@@ -17,37 +17,37 @@ public class BijVoorbaatAkkoordScenario : SchuldbemiddelingScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Incorrect betaalvoorstel");
-        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.SaldoopgaveInhoudelijkeFoutief));
-        await Manager.SHV_SendMessageAsync(Conversation, Berichttype.Betaalvoorstel);
+        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoordStandaardAkkoord));
+        await Manager.SHV_SendMessageAsync(Conversation, Berichttype.SHV_Betaalvoorstel);
 
         await Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(
             Conversation,
-            Berichttype.Foutbericht,
-            ShvKnooppuntFoutcode.BerichttypenCombinatieVolgensBerichtflowNietToegestaan);
+            Berichttype.SYS_FoutBericht,
+            ShvKnooppuntFoutcode.Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie);
 
         StartNewScenario("Saldoverzoek antwoord flow");
         await Manager.SHV_FlowAsync(
             Conversation,
             null,
-            new ShvFlowItem(Berichttype.SaldoopgaveNietGevonden, Berichttype.Ontvangstbevestiging),
-            new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoopgave),
-            new ShvFlowItem(Berichttype.Betaalvoorstel, Berichttype.Betaalafspraak),
-            new ShvFlowItem(Berichttype.BeeindigdMetReden));
+            new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Betaalvoorstel, Berichttype.SE_BetaalvoorstelAntwoord),
+            new ShvFlowItem(Berichttype.SHV_SchuldregelingGeaccordeerd));
 
         StartNewScenario("Happyflow schuldregeling geaccordeerd");
         await Manager.SHV_FlowAsync(
             Conversation,
             null,
-            new ShvFlowItem(Berichttype.SaldoopgaveNietGevonden, Berichttype.Ontvangstbevestiging),
-            new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.SaldoopgaveInhoudelijkeFoutief),
-            new ShvFlowItem(Berichttype.BeeindigdMetReden));
+            new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoordStandaardAkkoord),
+            new ShvFlowItem(Berichttype.SHV_SchuldregelingGeaccordeerd));
 
         StartNewScenario("Happyflow schuldregeling beeindigd");
         await Manager.SHV_FlowAsync(
             Conversation,
             null,
-            new ShvFlowItem(Berichttype.SaldoopgaveNietGevonden, Berichttype.Ontvangstbevestiging),
-            new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.SaldoopgaveInhoudelijkeFoutief),
-            new ShvFlowItem(Berichttype.BeeindigdZonderReden));
+            new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoordStandaardAkkoord),
+            new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
     }
 }

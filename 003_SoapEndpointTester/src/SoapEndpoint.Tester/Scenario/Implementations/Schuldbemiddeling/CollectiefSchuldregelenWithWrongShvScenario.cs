@@ -1,3 +1,4 @@
+using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Systeem.v1.LogbookService;
 using SoapEndpoint.Tester.Scenario.Flow.Schuldbemiddeling;
 using ShvKnooppuntFoutbericht = SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v1.ErrorMessage.ShvKnooppuntFoutbericht;
@@ -9,14 +10,18 @@ public class CollectiefSchuldregelenWithWrongShvScenario : SchuldbemiddelingScen
 {
     public override string Name => "Collectief schuldregelen met incorrect shv scenario";
 
+    public override AdresboekOrganisatieModel? ShvOrganization => Manager.Organizations.SingleOrDefault(
+        p => p.Referentienummer.ToString()
+            .Equals(Program.Configuration["ShvWithoutCollectiefSchuldregelenTestOrganizationReference"], StringComparison.CurrentCultureIgnoreCase));
+
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Incorrect saldo verzoek antwoord standaard akkoord");
-        var result = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.Saldoverzoek));
-        await Manager.SE_SendMessageAsync(Conversation, Berichttype.SaldoopgaveInhoudelijkeFoutief, result.RequestMessage);
+        var result = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_Saldoverzoek));
+        await Manager.SE_SendMessageAsync(Conversation, Berichttype.SE_SaldoverzoekAntwoordStandaardAkkoord, result.RequestMessage);
         await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(
             Conversation,
-            Berichttype.Foutbericht,
-            ShvKnooppuntFoutcode.OntvangenBerichtTypeVerwachtWelKmID);
+            Berichttype.SYS_FoutBericht,
+            ShvKnooppuntFoutcode.Standaardakkoordisniettoegestaanomdatcollectiefschuldregelennietvoorbeideorganisatieisingeschakeld);
     }
 }

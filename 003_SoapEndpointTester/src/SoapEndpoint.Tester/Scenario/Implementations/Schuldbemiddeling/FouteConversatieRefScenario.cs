@@ -15,27 +15,27 @@ public class FouteConversatieRefScenario : SchuldbemiddelingScenarioBase
         await Manager.SHV_FlowAsync(
             Conversation,
             null,
-            new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoopgave));
+            new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord));
 
         var seConv = new Conversation(FlowType);
-        await Manager.SE_SendMessageAsync(seConv, Berichttype.SchuldregelingBeeindigd);
+        await Manager.SE_SendMessageAsync(seConv, Berichttype.SE_Statusverzoek);
         await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(
             seConv,
-            Berichttype.Foutbericht,
-            ShvKnooppuntFoutcode.ConversatieIdOngeldig);
+            Berichttype.SYS_FoutBericht,
+            ShvKnooppuntFoutcode.Onbekendeconversatie);
 
         StartNewScenario("SHV Foute conversation referentie");
         await Manager.SHV_FlowAsync(
             Conversation,
             null,
-            new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoopgave));
+            new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord));
 
         var shvConv = new Conversation(FlowType);
-        await Manager.SHV_SendMessageAsync(shvConv, Berichttype.Betaalvoorstel);
+        await Manager.SHV_SendMessageAsync(shvConv, Berichttype.SHV_Betaalvoorstel);
         await Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(
             shvConv,
-            Berichttype.Foutbericht,
-            ShvKnooppuntFoutcode.OnjuisteConversatieId,
-            ShvKnooppuntFoutcode.BerichttypenCombinatieVolgensBerichtflowNietToegestaan);
+            Berichttype.SYS_FoutBericht,
+            ShvKnooppuntFoutcode.Onbekendeconversatie,
+            ShvKnooppuntFoutcode.Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie);
     }
 }

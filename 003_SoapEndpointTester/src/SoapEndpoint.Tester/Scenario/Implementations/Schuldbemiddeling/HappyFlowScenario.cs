@@ -13,18 +13,18 @@ public class HappyFlowScenario : SchuldbemiddelingScenarioBase
         await Manager.SHV_FlowAsync(
             Conversation,
             null,
-            new ShvFlowItem(Berichttype.SaldoopgaveNietGevonden, Berichttype.Ontvangstbevestiging),
-            new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoopgave),
-            new ShvFlowItem(Berichttype.Betaalvoorstel, Berichttype.Betaalafspraak),
-            new ShvFlowItem(Berichttype.BeeindigdMetReden));
+            new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Betaalvoorstel, Berichttype.SE_BetaalvoorstelAntwoord),
+            new ShvFlowItem(Berichttype.SHV_SchuldregelingGeaccordeerd));
 
         StartNewScenario("Schuldregeling beeindigd");
         await Manager.SHV_FlowAsync(
             Conversation,
             null,
-            new ShvFlowItem(Berichttype.SaldoopgaveNietGevonden, Berichttype.Ontvangstbevestiging),
-            new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoopgave),
-            new ShvFlowItem(Berichttype.Betaalvoorstel, Berichttype.Betaalafspraak),
-            new ShvFlowItem(Berichttype.BeeindigdZonderReden));
+            new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord),
+            new ShvFlowItem(Berichttype.SHV_Betaalvoorstel, Berichttype.SE_BetaalvoorstelAntwoord),
+            new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
     }
 }

@@ -19,9 +19,9 @@ public class MassMessageSendScenario : SchuldbemiddelingScenarioBase
             StartNewScenario($"Message {i}");
 
             if (i % 2 == 0)
-                await Manager.SHV_SendMessageAsync(Conversation, Berichttype.Saldoverzoek);
+                await Manager.SHV_SendMessageAsync(Conversation, Berichttype.SHV_Saldoverzoek);
             else
-                await Manager.SHV_SendMessageAsync(Conversation, Berichttype.SaldoopgaveNietGevonden);
+                await Manager.SHV_SendMessageAsync(Conversation, Berichttype.SHV_KlantGemeldVoorShv);
 
             await Task.Delay(Delay);
         }

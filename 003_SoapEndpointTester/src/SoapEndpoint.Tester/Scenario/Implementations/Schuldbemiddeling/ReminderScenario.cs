@@ -12,37 +12,37 @@ public class ReminderScenario : SchuldbemiddelingScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Reminder scenario");
-        var result1 = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SaldoopgaveNietGevonden));
-        await Manager.SHV_SendMessageAsync(Conversation,Berichttype.SaldoherinneringH1, result1.RequestMessage);
+        var result1 = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv));
+        await Manager.SHV_SendMessageAsync(Conversation,Berichttype.SHV_ReminderBericht, result1.RequestMessage);
         await Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(
             Conversation,
-            Berichttype.Foutbericht,
-            ShvKnooppuntFoutcode.SaldoherinneringTeVroeg,
-            ShvKnooppuntFoutcode.BerichttypenCombinatieVolgensBerichtflowNietToegestaan);
+            Berichttype.SYS_FoutBericht,
+            ShvKnooppuntFoutcode.IncorrectberichttypevoorhetcrossReferentienummer,
+            ShvKnooppuntFoutcode.Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie);
 
         // SHV requests saldo overview.
-        var saldoverzoekResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.Saldoverzoek));
+        var saldoverzoekResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_Saldoverzoek));
 
         // SHV sends a reminder on the saldo request.
-        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SaldoherinneringH1), saldoverzoekResult.RequestMessage);
+        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_ReminderBericht), saldoverzoekResult.RequestMessage);
 
         // SE replies with saldo overview.
-        await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(Berichttype.Saldoopgave), saldoverzoekResult.RequestMessage);
+        await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(Berichttype.SE_SaldoverzoekAntwoord), saldoverzoekResult.RequestMessage);
 
         // SHV sends payment plan.
-        var betaalvoorstelResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.Betaalvoorstel));
+        var betaalvoorstelResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_Betaalvoorstel));
 
         // SHV sends a reminder on the payment plan.
-        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SaldoherinneringH1), betaalvoorstelResult.RequestMessage);
+        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_ReminderBericht), betaalvoorstelResult.RequestMessage);
 
         // SE replies with payment agreement.
-        await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(Berichttype.Betaalafspraak), betaalvoorstelResult.RequestMessage);
+        await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(Berichttype.SE_BetaalvoorstelAntwoord), betaalvoorstelResult.RequestMessage);
 
         // SHV sends another reminder on the payment plan.
-        await Manager.SHV_SendMessageAsync(Conversation, Berichttype.SaldoherinneringH1, betaalvoorstelResult.RequestMessage);
+        await Manager.SHV_SendMessageAsync(Conversation, Berichttype.SHV_ReminderBericht, betaalvoorstelResult.RequestMessage);
         await Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(
             Conversation,
-            Berichttype.Foutbericht,
-            ShvKnooppuntFoutcode.BerichttypenCombinatieVolgensBerichtflowNietToegestaan);
+            Berichttype.SYS_FoutBericht,
+            ShvKnooppuntFoutcode.Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie);
     }
 }

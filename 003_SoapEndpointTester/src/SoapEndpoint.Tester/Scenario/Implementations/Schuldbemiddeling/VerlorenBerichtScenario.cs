@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
-using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v1;
-using SoapEndpoint.Service.Systeem.v1;
+using ErrorMessage = SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v1.ErrorMessage;
+using LogbookService = SoapEndpoint.Service.Systeem.v1.LogbookService;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling;
 
@@ -13,47 +13,47 @@ public class VerlorenBerichtScenario : SchuldbemiddelingScenarioBase
         // --- Scenario 1: Verloren bericht flow SHV → SE ---
         StartNewScenario("Verloren bericht flow SHV / SE");
         var klantGemeldVoorShv = await Manager.SHV_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.KLANT_GEMELD_VOOR_SHV, LogbookService.Berichttype.KLANT_GEMELD_VOOR_SHV_AFGEHANDELD));
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_KlantGemeldVoorShv, LogbookService.Berichttype.SE_KlantGemeldVoorShvAntwoord));
         var seBericht = await Manager.SE_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.MELDACTIVITEIT), klantGemeldVoorShv.RequestMessage);
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_VerlorenBerichtVerzoek), klantGemeldVoorShv.RequestMessage);
         await Manager.SHV_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.KLANT_GEMELD_VOOR_SHV), seBericht.ReplyMessage);
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_KlantGemeldVoorShv), seBericht.ReplyMessage);
         seBericht = await Manager.SHV_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.MELDACTIVITEIT), klantGemeldVoorShv.ReplyMessage);
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_VerlorenBerichtVerzoek), klantGemeldVoorShv.ReplyMessage);
         await Manager.SE_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.KLANT_GEMELD_VOOR_SHV_AFGEHANDELD), seBericht.RequestMessage);
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_KlantGemeldVoorShvAntwoord), seBericht.RequestMessage);
 
         // --- Scenario 2: Saldo bericht ---
         var saldoverzoek = await Manager.SHV_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SALDOVERZOEK, LogbookService.Berichttype.SALDOINFORMATIE));
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_Saldoverzoek, LogbookService.Berichttype.SE_SaldoverzoekAntwoord));
         seBericht = await Manager.SE_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.MELDACTIVITEIT), saldoverzoek.RequestMessage);
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_VerlorenBerichtVerzoek), saldoverzoek.RequestMessage);
         await Manager.SHV_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SALDOVERZOEK), seBericht.ReplyMessage);
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_Saldoverzoek), seBericht.ReplyMessage);
         seBericht = await Manager.SHV_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.MELDACTIVITEIT), saldoverzoek.ReplyMessage);
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_VerlorenBerichtVerzoek), saldoverzoek.ReplyMessage);
         await Manager.SE_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SALDOINFORMATIE), seBericht.RequestMessage);
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_SaldoverzoekAntwoord), seBericht.RequestMessage);
 
         // --- Scenario 3: Betaalvoorstel bericht ---
         var betaalvoorstel = await Manager.SHV_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.BETAALVOORSTEL_VOOR_SCHULD, LogbookService.Berichttype.BETAALVOORSTEL_VOOR_SCHULD_OPGENOMEN));
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_Betaalvoorstel, LogbookService.Berichttype.SE_BetaalvoorstelAntwoord));
         seBericht = await Manager.SE_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.MELDACTIVITEIT), betaalvoorstel.RequestMessage);
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_VerlorenBerichtVerzoek), betaalvoorstel.RequestMessage);
         await Manager.SHV_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.BETAALVOORSTEL_VOOR_SCHULD), seBericht.ReplyMessage);
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_Betaalvoorstel), seBericht.ReplyMessage);
         seBericht = await Manager.SHV_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.MELDACTIVITEIT), betaalvoorstel.ReplyMessage);
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_VerlorenBerichtVerzoek), betaalvoorstel.ReplyMessage);
         await Manager.SE_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.BETAALVOORSTEL_VOOR_SCHULD_OPGENOMEN), seBericht.RequestMessage);
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_BetaalvoorstelAntwoord), seBericht.RequestMessage);
 
         // --- Scenario 4: Akkoord verklaring bericht ---
         var akkoordVerklaringCollectieveSchulden = await Manager.SHV_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.AKKOORD_VERKLARING_COLLECTIEVE_SCHULDEN));
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_SchuldregelingGeaccordeerd));
         seBericht = await Manager.SE_RequestReplyAsync(Conversation, 
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.MELDACTIVITEIT), akkoordVerklaringCollectieveSchulden.RequestMessage);
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_VerlorenBerichtVerzoek), akkoordVerklaringCollectieveSchulden.RequestMessage);
         await Manager.SHV_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.AKKOORD_VERKLARING_COLLECTIEVE_SCHULDEN), seBericht.ReplyMessage);
+            new Flow.Schuldbemiddeling.ShvFlowItem(LogbookService.Berichttype.SHV_SchuldregelingGeaccordeerd), seBericht.ReplyMessage);
 
         // --- Scenario 5: Verkeerd antwoord bericht ---
         // --- Nieuw scenario: verkeerd antwoord inclusief foutbericht ---
@@ -61,20 +61,20 @@ public class VerlorenBerichtScenario : SchuldbemiddelingScenarioBase
 
         var klantGemeldVoorShv2 = await Manager.SHV_RequestReplyAsync(Conversation,
             new Flow.Schuldbemiddeling.ShvFlowItem(
-                LogbookService.Berichttype.KLANT_GEMELD_VOOR_SHV,
-                LogbookService.Berichttype.KLANT_GEMELD_VOOR_SHV_AFGEHANDELD));
+                LogbookService.Berichttype.SHV_KlantGemeldVoorShv,
+                LogbookService.Berichttype.SE_KlantGemeldVoorShvAntwoord));
 
         seBericht = await Manager.SE_RequestReplyAsync(Conversation,
-            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.MELDACTIVITEIT),
+            new Flow.Schuldbemiddeling.SeFlowItem(LogbookService.Berichttype.SE_VerlorenBerichtVerzoek),
             klantGemeldVoorShv2.RequestMessage);
 
         // SHV stuurt een verkeerd antwoord (leidt tot foutcode 14)
-        await Manager.SHV_SendMessageAsync(Conversation, LogbookService.Berichttype.SALDOVERZOEK, seBericht.ReplyMessage);
+        await Manager.SHV_SendMessageAsync(Conversation, LogbookService.Berichttype.SHV_Saldoverzoek, seBericht.ReplyMessage);
 
         // SHV haalt foutbericht op en bevestigt
         await Manager.SHV_GetAndConfirmErrorMessage<ErrorMessage.ShvKnooppuntFoutbericht, LogbookService.Berichttype, ErrorMessage.ShvKnooppuntFoutcode>(
             Conversation,
-            LogbookService.Berichttype.ERROR,
-            ErrorMessage.ShvKnooppuntFoutcode.Het_berichtantwoord_is_niet_toegestaan_bij_het_toegekende_conversation_id);
+            LogbookService.Berichttype.SYS_FoutBericht,
+            ErrorMessage.ShvKnooppuntFoutcode.IncorrectberichttypevoorhetcrossReferentienummer);
     }
 }

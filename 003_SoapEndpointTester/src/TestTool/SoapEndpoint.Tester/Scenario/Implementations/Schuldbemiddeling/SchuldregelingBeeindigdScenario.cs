@@ -12,46 +12,46 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         {
             StartNewScenario("Schuldregeling beeindigd na saldoverzoek");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.EindeRegeling_melden, Berichttype.EindeRegeling_antwoord),
-                new ShvFlowItem(Berichttype.Saldoverzoek),
-                new ShvFlowItem(Berichttype.Schuldregeling_beeindigd_SE));
+                new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Saldoverzoek),
+                new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
 
             StartNewScenario("Schuldregeling beeindigd na saldoverzoek antwoord");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.EindeRegeling_melden, Berichttype.EindeRegeling_antwoord),
-                new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoverzoek_antwoord),
-                new ShvFlowItem(Berichttype.Schuldregeling_beeindigd_SE));
+                new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord),
+                new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
 
             StartNewScenario("Schuldregeling beeindigd na betaalvoorstel");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.EindeRegeling_melden, Berichttype.EindeRegeling_antwoord),
-                new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoverzoek_antwoord),
-                new ShvFlowItem(Berichttype.Betaalvoorstel),
-                new ShvFlowItem(Berichttype.Schuldregeling_beeindigd_SE));
+                new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Betaalvoorstel),
+                new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
 
             StartNewScenario("Schuldregeling beeindigd na betaalvoorstel antwoord");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.EindeRegeling_melden, Berichttype.EindeRegeling_antwoord),
-                new ShvFlowItem(Berichttype.Saldoverzoek, Berichttype.Saldoverzoek_antwoord),
-                new ShvFlowItem(Berichttype.Betaalvoorstel, Berichttype.Betaalvoorstel_antwoord),
-                new ShvFlowItem(Berichttype.Schuldregeling_beeindigd_SE));
+                new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Saldoverzoek, Berichttype.SE_SaldoverzoekAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Betaalvoorstel, Berichttype.SE_BetaalvoorstelAntwoord),
+                new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
 
             // Failure test
             StartNewScenario("Fout: schuldregeling beeindigd na klantgemeld voor shv");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.EindeRegeling_melden));
+                new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv));
 
-            await this.Manager.SHV_SendMessageAsync(this.Conversation, Berichttype.Schuldregeling_beeindigd_SE);
+            await this.Manager.SHV_SendMessageAsync(this.Conversation, Berichttype.SHV_SchuldregelingBeeindigd);
             await this.Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(this.Conversation,
-                Berichttype.Foutsituatie, ShvKnooppuntFoutcode.StuurBerichtNietToegestaanInDezeConversatiestap);
+                Berichttype.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie);
 
             StartNewScenario("Fout: schuldregeling beeindigd na klantgemeld voor shv antwoord");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.EindeRegeling_melden, Berichttype.EindeRegeling_antwoord));
+                new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord));
 
-            await this.Manager.SHV_SendMessageAsync(this.Conversation, Berichttype.Schuldregeling_beeindigd_SE);
+            await this.Manager.SHV_SendMessageAsync(this.Conversation, Berichttype.SHV_SchuldregelingBeeindigd);
             await this.Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(this.Conversation,
-                Berichttype.Foutsituatie, ShvKnooppuntFoutcode.StuurBerichtNietToegestaanInDezeConversatiestap);
+                Berichttype.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie);
         }
     }
 }

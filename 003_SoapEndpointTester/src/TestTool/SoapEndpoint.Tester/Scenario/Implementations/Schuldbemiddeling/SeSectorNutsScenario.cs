@@ -15,21 +15,21 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         {
             StartNewScenario("Foutsituatie: klant BSB gemeld voor SHV");
             await this.Manager.SHV_SendIncorrectMessageAsync(this.Conversation,
-                Berichttype.Klantgemeld_voor_SHV, null,
-                ShvKnooppuntFoutcode.BerichtTypeNietToegestaanInSector);
+                Berichttype.SHV_KlantBsnGemeldVoorShv, null,
+                ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
 
             StartNewScenario("Foutsituatie: saldoverzoek");
             await this.Manager.SHV_SendIncorrectMessageAsync(this.Conversation,
-                Berichttype.Saldoverzoek, null,
-                ShvKnooppuntFoutcode.BerichtTypeNietToegestaanInSector);
+                Berichttype.SHV_Saldoverzoek, null,
+                ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
 
             // Happy flow
             StartNewScenario("Happy flow");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.EindeRegeling_melden, Berichttype.EindeRegeling_antwoord),
-                new ShvFlowItem(Berichttype.Saldoverzoek_nuts, Berichttype.Saldoverzoek_antwoord),
-                new ShvFlowItem(Berichttype.Betaalvoorstel, Berichttype.Betaalvoorstel_antwoord),
-                new ShvFlowItem(Berichttype.Schuldregeling_beeindigd_SHV));
+                new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+                new ShvFlowItem(Berichttype.SHV_SaldoverzoekNuts, Berichttype.SE_SaldoverzoekAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Betaalvoorstel, Berichttype.SE_BetaalvoorstelAntwoord),
+                new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
         }
     }
 }

@@ -15,20 +15,20 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         {
             StartNewScenario("Foutsituatie: klant gemeld voor SHV");
             await this.Manager.SHV_SendIncorrectMessageAsync(this.Conversation,
-                Berichttype.EindeRegeling_melden, null,
-                ShvKnooppuntFoutcode.BerichtTypeNietToegestaanInSector);
+                Berichttype.SHV_KlantGemeldVoorShv, null,
+                ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
 
             StartNewScenario("Foutsituatie: saldoverzoek");
             await this.Manager.SHV_SendIncorrectMessageAsync(this.Conversation,
-                 Berichttype.Saldoverzoek, null,
-                 ShvKnooppuntFoutcode.BerichtTypeNietToegestaanInSector);
+                 Berichttype.SHV_Saldoverzoek, null,
+                 ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
 
             StartNewScenario("Happy flow");
             await this.Manager.SHV_FlowAsync(this.Conversation, null,
-                new ShvFlowItem(Berichttype.Klantgemeld_voor_SHV, Berichttype.EindeRegeling_antwoord),
-                new ShvFlowItem(Berichttype.Saldoverzoek_publiek, Berichttype.Saldoverzoek_antwoord),
-                new ShvFlowItem(Berichttype.Betaalvoorstel, Berichttype.Betaalvoorstel_antwoord),
-                new ShvFlowItem(Berichttype.Schuldregeling_beeindigd_SHV));
+                new ShvFlowItem(Berichttype.SHV_KlantBsnGemeldVoorShv, Berichttype.SE_KlantGemeldVoorShvAntwoord),
+                new ShvFlowItem(Berichttype.SHV_SaldoverzoekPubliek, Berichttype.SE_SaldoverzoekAntwoord),
+                new ShvFlowItem(Berichttype.SHV_Betaalvoorstel, Berichttype.SE_BetaalvoorstelAntwoord),
+                new ShvFlowItem(Berichttype.SHV_SchuldregelingBeeindigd));
         }
     }
 }

@@ -55,10 +55,10 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         {
             // Configure a typed SHV proxy
             string shvUri = this.Manager.UrlInfo.GetSystemUrl("ShvService", this.Manager.Environment, this.Manager.SystemVersion);
-            var shvProxy = new SoapShvServiceClient().ConfigureClient<ISoapShvService>(this.Manager.ShvCertificate, shvUri);
+            var shvProxy = ServiceClientHelper.ConfigureClient<ISoapShvService>(new SoapShvServiceClient(), this.Manager.ShvCertificate, shvUri);
 
             // Get Saldoverzoek message from the resources
-            var saldoverzoek = this.Manager.ResourceManager.GetSingleResource<Service.Systeem.v1.LogbookService.Berichttype>(FlowType.Schuldbemiddeling, this.Manager.FlowVersion, Berichttype.Saldoverzoek).Content.Deserialize<Service.Flows.Schuldbemiddeling.v1.ShvService.Saldoverzoek>();
+            var saldoverzoek = DataContractSerializeHelper.Deserialize<Service.Flows.Schuldbemiddeling.v1.ShvService.Saldoverzoek>(this.Manager.ResourceManager.GetSingleResource<Service.Systeem.v1.LogbookService.Berichttype>(FlowType.Schuldbemiddeling, this.Manager.FlowVersion, Berichttype.SHV_Saldoverzoek).Content);
             var request = new SendSaldoverzoekRequest(GetShvHeader(), saldoverzoek);
 
             // Send Saldoverzoek
@@ -75,10 +75,10 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         {
             // Configure a typed SE proxy
             string seUri = this.Manager.UrlInfo.GetSystemUrl("SeService", this.Manager.Environment, this.Manager.SystemVersion);
-            var seProxy = new SoapSeServiceClient().ConfigureClient<ISoapSeService>(this.Manager.SeCertificate, seUri);
+            var seProxy = ServiceClientHelper.ConfigureClient<ISoapSeService>(new SoapSeServiceClient(), this.Manager.SeCertificate, seUri);
 
             // Get Saldoverzoek antwoord message from the resources
-            var saldoverzoekAntwoord = this.Manager.ResourceManager.GetSingleResource<Service.Systeem.v1.LogbookService.Berichttype>(FlowType.Schuldbemiddeling, this.Manager.FlowVersion, Berichttype.Saldoverzoek_antwoord).Content.Deserialize<SaldoverzoekAntwoord>();
+            var saldoverzoekAntwoord = DataContractSerializeHelper.Deserialize<SaldoverzoekAntwoord>(this.Manager.ResourceManager.GetSingleResource<Service.Systeem.v1.LogbookService.Berichttype>(FlowType.Schuldbemiddeling, this.Manager.FlowVersion, Berichttype.SE_SaldoverzoekAntwoord).Content);
             var seRequest = new SendSaldoverzoekAntwoordRequest(GetSeHeader(shvRequest), saldoverzoekAntwoord);
             
             // Send Saldoverzoek antwoord
