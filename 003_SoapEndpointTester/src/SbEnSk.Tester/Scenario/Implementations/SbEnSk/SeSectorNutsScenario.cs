@@ -1,6 +1,5 @@
-using SoapEndpoint.Service.Flows.SbEnSk.v1;
+using ShvService = SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService;
 using SoapEndpoint.Service.Proxy;
-using SoapEndpoint.Service.Proxy.Extensions;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
 using SoapEndpoint.Tester.Scenario.Flow;
@@ -27,32 +26,32 @@ public class SeSectorNutsScenario : SbEnSkScenarioBase
         await Manager.SHV_FlowAsync<ShvService.BerichtType>(
             Conversation,
             null,
-            new ShvFlowItem(ShvService.BerichtType.Kennisgeving,
-                ShvService.BerichtType.VerzoekNetaansluitingOfNetovereenkomst),
-            new ShvFlowItem(ShvService.BerichtType.BevestigingOntvangstBericht,
-                ShvService.BerichtType.AntwoordTransportovereenkomstInhoudelijk),
-            new ShvFlowItem(ShvService.BerichtType.BekendmakingRegelingNetaansluitingOfNetovereenkomst,
-                ShvService.BerichtType.BevestigingOntvangstAntwoordTransportovereenkomst),
-            new ShvFlowItem(ShvService.BerichtType.BevestigingOntvangstBekendmakingRegeling, false)
+            new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving,
+                ShvService.BerichtType.SE_KennisgevingAntwoord),
+            new ShvFlowItem(ShvService.BerichtType.SHV_SaldoverzoekNuts,
+                ShvService.BerichtType.SE_SaldoverzoekAntwoord),
+            new ShvFlowItem(ShvService.BerichtType.SHV_Betaalvoorstel,
+                ShvService.BerichtType.SE_BetaalvoorstelAntwoordAkkoord),
+            new ShvFlowItem(ShvService.BerichtType.SHV_RegelingGeaccordeerd, false)
         );
 
         StartNewScenario("Happy flow - Regeling geaccordeerd 2");
         await Manager.SHV_FlowAsync<ShvService.BerichtType>(
             Conversation,
             null,
-            new ShvFlowItem(ShvService.BerichtType.BevestigingOntvangstBericht,
-                ShvService.BerichtType.AntwoordTransportovereenkomstInhoudelijk),
-            new ShvFlowItem(ShvService.BerichtType.BekendmakingRegelingNetaansluitingOfNetovereenkomst,
-                ShvService.BerichtType.BevestigingOntvangstAntwoordTransportovereenkomst),
-            new ShvFlowItem(ShvService.BerichtType.BevestigingOntvangstBekendmakingRegeling, false)
+            new ShvFlowItem(ShvService.BerichtType.SHV_SaldoverzoekNuts,
+                ShvService.BerichtType.SE_SaldoverzoekAntwoord),
+            new ShvFlowItem(ShvService.BerichtType.SHV_Betaalvoorstel,
+                ShvService.BerichtType.SE_BetaalvoorstelAntwoordAkkoord),
+            new ShvFlowItem(ShvService.BerichtType.SHV_RegelingGeaccordeerd, false)
         );
        
         StartNewScenario("Foutsituatie kennisgeving");
-        await Manager.SHV_SendIncorrectMessageAsync(Conversation, ShvService.BerichtType.KennisgevingWijziging,
-            errorCodes: ShvKnooppuntFoutcode.AfzendAppGeenGeldigeStatusVoorTypeTransactie);
+        await Manager.SHV_SendIncorrectMessageAsync(Conversation, ShvService.BerichtType.SHV_KennisgevingPubliek,
+            null, ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
 
         StartNewScenario("Foutsituatie: saldoverzoek");
-        await Manager.SHV_SendIncorrectMessageAsync(Conversation, ShvService.BerichtType.Saldoverzoek,
-            errorCodes: ShvKnooppuntFoutcode.AfzendAppGeenGeldigeStatusVoorTypeTransactie);
+        await Manager.SHV_SendIncorrectMessageAsync(Conversation, ShvService.BerichtType.SHV_Saldoverzoek,
+            null, ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
     }
 }

@@ -12,6 +12,6 @@ public class BetaalvoorstelAkkoordScenario : SbEnSkScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Betaalvoorstel akkoord 1");
-        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.AANMELDING, BerichtType.AANVANGSBESLUIT, false), new ShvFlowItem(BerichtType.INLICHTINGENVERZOEK, BerichtType.INLICHTINGEN, false), new ShvFlowItem(BerichtType.BETAALVOORSTEL_VERWERKINGSVOOR_SCHULD, false));
+        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false), new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false), new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
     }
 }

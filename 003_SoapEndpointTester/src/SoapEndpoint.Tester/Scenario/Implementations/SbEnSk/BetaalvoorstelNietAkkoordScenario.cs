@@ -12,9 +12,9 @@ public class BetaalvoorstelNietAkkoordScenario : SbEnSkScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Betaalvoorstel");
-        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.AANMELDING, BerichtType.AANVANGSBESLUIT, false), new ShvFlowItem(BerichtType.INLICHTINGENVERZOEK, BerichtType.INLICHTINGEN_ONGELDIG, false), new ShvFlowItem(BerichtType.INLICHTINGENVERZOEK, BerichtType.INLICHTINGEN, false), new ShvFlowItem(BerichtType.BETAALVOORSTEL_VERWERKINGSVOOR_SCHULD, false));
+        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false), new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordNietAkkoord, false), new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false), new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
 
         StartNewScenario("Heroverweging");
-        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.AANMELDING, BerichtType.AANVANGSBESLUIT, false), new ShvFlowItem(BerichtType.INLICHTINGENVERZOEK, BerichtType.INLICHTINGEN_ONGELDIG, false), new ShvFlowItem(BerichtType.HEROVERWEGING, BerichtType.INLICHTINGEN, false), new ShvFlowItem(BerichtType.BETAALVOORSTEL_VERWERKINGSVOOR_SCHULD, false));
+        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false), new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordNietAkkoord, false), new ShvFlowItem(BerichtType.SHV_Heroverweging, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false), new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
     }
 }

@@ -12,9 +12,9 @@ public class GeenMedewerkingScenario : SbEnSkScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Geen medewerking 1");
-        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.VERZOEK_TOT_MEDEWERKING, BerichtType.WEIGERING, false));
+        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.SHV_Kennisgeving, BerichtType.SE_GeenMedewerking, false));
 
         StartNewScenario("Geen medewerking 2");
-        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.AANMELDING, BerichtType.WEIGERING, false));
+        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_GeenMedewerking, false));
     }
 }

@@ -12,9 +12,9 @@ public class HappyFlowScenario : SbEnSkScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Kennisgeving");
-        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.VERZOEK_TOT_MEDEWERKING, BerichtType.TOEZEGGING_MEDEWERKING, false), new ShvFlowItem(BerichtType.AANMELDING, BerichtType.AANVANGSBESLUIT, false), new ShvFlowItem(BerichtType.INLICHTINGENVERZOEK, BerichtType.INLICHTINGEN, false), new ShvFlowItem(BerichtType.BETAALVOORSTEL_VERWERKINGSVOOR_SCHULD, false));
+        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.SHV_Kennisgeving, BerichtType.SE_KennisgevingAntwoord, false), new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false), new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false), new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
 
         StartNewScenario("Saldoverzoek");
-        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.AANMELDING, BerichtType.AANVANGSBESLUIT, false), new ShvFlowItem(BerichtType.INLICHTINGENVERZOEK, BerichtType.INLICHTINGEN, false), new ShvFlowItem(BerichtType.BETAALVOORSTEL_VERWERKINGSVOOR_SCHULD, false));
+        await Manager.SHV_FlowAsync(Conversation, null, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false), new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false), new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
     }
 }

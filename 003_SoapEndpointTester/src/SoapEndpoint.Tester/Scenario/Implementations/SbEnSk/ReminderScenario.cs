@@ -13,7 +13,7 @@ public class ReminderScenario : SbEnSkScenarioBase
     {
         // --- Scenario 1: Aanmelding bericht ---
         StartNewScenario("Scenario 1");
-        var reply = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.AANMELDING, false));
-        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.REMINDERVERZOEK, false), reply.RequestMessage);
+        var reply = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, false));
+        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_ReminderBericht, false), reply.RequestMessage);
     }
 }

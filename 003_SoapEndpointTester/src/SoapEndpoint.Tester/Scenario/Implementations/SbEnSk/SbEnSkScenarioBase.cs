@@ -6,7 +6,7 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.SbEnSk;
 public abstract class SbEnSkScenarioBase : ScenarioBase
 {
     /// <inheritdoc />
-    public override FlowType FlowType => FlowType.SchuldbemiddelingenEnSchuldhulpOvereenkomsten;
+    public override FlowType FlowType => FlowType.SbEnSk;
 
     /// <inheritdoc />
     public override Version FlowVersion => new Version(1, 0);

@@ -25,17 +25,17 @@ public class VervallenBerichtScenario : SbEnSkScenarioBase
     {
         this.StartNewScenario("Reactie op vervallen kennisgeving door saldoverzoek");
 
-        var supersededKennisgeving = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Kennisgeving);
+        var supersededKennisgeving = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Kennisgeving);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
 
-        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Saldoverzoek);
+        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Saldoverzoek);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
 
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Saldoverzoek);
-        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Saldoopgave, supersededKennisgeving);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Saldoverzoek);
+        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SE_KennisgevingAntwoord, supersededKennisgeving);
 
         await this.Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(
-            this.Conversation, BerichtType.Ontvangstfout, ShvKnooppuntFoutcode.DBC014_MessageValidityPeriodHasEnded);
+            this.Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 
     private async Task ReactieOpSaldoverzoekNaVervallenVanKennisgeving()
@@ -44,8 +44,8 @@ public class VervallenBerichtScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Kennisgeving, false),
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false));
+            new ShvFlowItem(BerichtType.SHV_Kennisgeving, false),
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false));
     }
 
     private async Task ReactieOpEersteBetaalvoorstelNaVervallenDoorTweedeBetaalvoorstel()
@@ -54,19 +54,19 @@ public class VervallenBerichtScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false));
 
-        var supersededBetaalvoorstel = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
+        var supersededBetaalvoorstel = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
 
-        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
+        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
 
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
-        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Akkoord, supersededBetaalvoorstel);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
+        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, supersededBetaalvoorstel);
 
         await this.Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(
-            this.Conversation, BerichtType.Ontvangstfout, ShvKnooppuntFoutcode.DBC014_MessageValidityPeriodHasEnded);
+            this.Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 
     private async Task ReactieOpTweedeBetaalvoorstelNaVervallenVanEersteBetaalvoorstel()
@@ -76,14 +76,14 @@ public class VervallenBerichtScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false),
-            new ShvFlowItem(BerichtType.Betaalvoorstel, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+            new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, false));
 
-        var betaalVoorstel = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
+        var betaalVoorstel = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
 
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
-        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Akkoord, betaalVoorstel);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
+        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, betaalVoorstel);
     }
 
     private async Task Beeindiging()
@@ -92,44 +92,44 @@ public class VervallenBerichtScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false),
-            new ShvFlowItem(BerichtType.Beeindiging, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+            new ShvFlowItem(BerichtType.SHV_Beeindiging, false));
 
         this.StartNewScenario("Beeindiging na onbevestigde bericht");
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, false),
-            new ShvFlowItem(BerichtType.Beeindiging, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, false),
+            new ShvFlowItem(BerichtType.SHV_Beeindiging, false));
     }
 
     private async Task VersturenShvBerichtZonderSeBerichtTeBevestigen()
     {
         this.StartNewScenario("Versturen SHV bericht zonder SE bericht te bevestigen");
 
-        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Saldoverzoek);
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Saldoverzoek);
-        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Saldozekerheidstelling); // Forgot to confirm the previous message.
-        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
+        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Saldoverzoek);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Saldoverzoek);
+        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SE_SaldoverzoekAntwoord); // Forgot to confirm the previous message.
+        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
         await this.Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(
-            this.Conversation, BerichtType.Ontvangstfout, ShvKnooppuntFoutcode.DBC020_TheFirstMessageMustBeConfirmed);
+            this.Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichttypeniettoegestaanomteversturenmetonbevestigdeberichtenvandeontvanger);
     }
 
     private async Task ReactieOpBevestigdeEnVervallenKennisgevingNaVersturenSaldoverzoek()
     {
         this.StartNewScenario("Reactie op saldoverzoek na vervallen van kennisgeving");
-        var supersededKennisgeving = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Kennisgeving);
+        var supersededKennisgeving = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Kennisgeving);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Kennisgeving);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Kennisgeving);
 
-        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Saldoverzoek);
+        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Saldoverzoek);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Saldoverzoek);
-        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Saldoopgave, supersededKennisgeving);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Saldoverzoek);
+        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SE_KennisgevingAntwoord, supersededKennisgeving);
 
         await this.Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(
-            this.Conversation, BerichtType.Ontvangstfout, ShvKnooppuntFoutcode.DBC014_MessageValidityPeriodHasEnded);
+            this.Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 
     private async Task ReactieOpVervallenHeroverwegingNaVersturenTweedeBetaalvoorstel()
@@ -138,20 +138,20 @@ public class VervallenBerichtScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false),
-            new ShvFlowItem(BerichtType.Betaalvoorstel, BerichtType.Afwijzing, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+            new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordNietAkkoord, false));
 
-        var supersededHeroverweging = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Heroverweging);
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Heroverweging);
+        var supersededHeroverweging = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Heroverweging);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Heroverweging);
 
-        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
+        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
 
-        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Afwijzing, supersededHeroverweging);
+        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SE_BetaalvoorstelAntwoordNietAkkoord, supersededHeroverweging);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
 
         await this.Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(
-            this.Conversation, BerichtType.Ontvangstfout, ShvKnooppuntFoutcode.DBC014_MessageValidityPeriodHasEnded);
+            this.Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 
     private async Task ReactieOpEersteBevestigdeBetaalvoorstelNaVervallenDoorTweedeBetaalvoorstel()
@@ -160,17 +160,17 @@ public class VervallenBerichtScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false));
 
-        var supersededBetaalvoorstel = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
+        var supersededBetaalvoorstel = await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
 
-        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
+        await this.Manager.SHV_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
         await this.Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.Betaalvoorstel);
-        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.Akkoord, supersededBetaalvoorstel);
+        await this.Manager.SE_GetAndConfirm<BerichtType>(this.Conversation, BerichtType.SHV_Betaalvoorstel);
+        await this.Manager.SE_SendMessageAsync<BerichtType>(this.Conversation, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, supersededBetaalvoorstel);
 
         await this.Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(
-            this.Conversation, BerichtType.Ontvangstfout, ShvKnooppuntFoutcode.DBC014_MessageValidityPeriodHasEnded);
+            this.Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 }

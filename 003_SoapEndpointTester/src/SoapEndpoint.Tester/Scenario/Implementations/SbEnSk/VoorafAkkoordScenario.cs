@@ -20,14 +20,14 @@ public class VoorafAkkoordScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Voorstel, false),
-            new ShvFlowItem(BerichtType.Akkoordbevestiging, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoordVoorafAkkoord, false),
+            new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
         
         this.StartNewScenario("Regeling beeindigd");
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Voorstel, false),
-            new ShvFlowItem(BerichtType.Beeindiging, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoordVoorafAkkoord, false),
+            new ShvFlowItem(BerichtType.SHV_Beeindiging, false));
     }
 }

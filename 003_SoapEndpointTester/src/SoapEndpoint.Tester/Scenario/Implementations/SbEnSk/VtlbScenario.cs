@@ -14,29 +14,29 @@ public class VtlbScenario : SbEnSkScenarioBase
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false),
-            new ShvFlowItem(BerichtType.Betaalvoorstel, BerichtType.Bericht, false),
-            new ShvFlowItem(BerichtType.Vrijetekstbericht, BerichtType.Akkoord, true),
-            new ShvFlowItem(BerichtType.Akkoordbevestiging, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+            new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_VtlbVerzoek, false),
+            new ShvFlowItem(BerichtType.SHV_BetaalvoorstelVtlb, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, true),
+            new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
 
 
         this.StartNewScenario("Scenario 2");
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false),
-            new ShvFlowItem(BerichtType.Betaalvoorstel, BerichtType.Bericht, false),
-            new ShvFlowItem(BerichtType.Betaalvoorstel, BerichtType.Akkoord, false),
-            new ShvFlowItem(BerichtType.Akkoordbevestiging, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+            new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_VtlbVerzoek, false),
+            new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false),
+            new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd, false));
 
         this.StartNewScenario("Bijlage verplicht");
         await this.Manager.SHV_FlowAsync(
             this.Conversation,
             null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.Saldozekerheidstelling, false),
-            new ShvFlowItem(BerichtType.Betaalvoorstel, BerichtType.Bericht, false));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+            new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_VtlbVerzoek, false));
 
         await this.Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(
-            this.Conversation, BerichtType.Vrijetekstbericht, null, ShvKnooppuntFoutcode.DBC013_AttachmentsAreMandatory);
+            this.Conversation, BerichtType.SHV_BetaalvoorstelVtlb, null, ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
     }
 }

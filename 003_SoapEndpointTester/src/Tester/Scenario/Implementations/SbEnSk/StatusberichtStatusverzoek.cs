@@ -1,5 +1,4 @@
 using SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService;
-using SoapEndpoint.Tester.Manager.Interfaces;
 using SoapEndpoint.Tester.Scenario.Flow;
 using SoapEndpoint.Tester.Scenario.Flow.SbEnSk;
 
@@ -14,60 +13,60 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.SbEnSk
         {
             StartNewScenario("Scenario 1");
 
-            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.Filterverwijderingverzoek, false));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementOntvangst, BerichtType.StuurzendingResultaat));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_Kennisgeving, false));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_Statusverzoek, BerichtType.SHV_StatusberichtShv));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
 
             StartNewScenario("Scenario 2");
 
-            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.Filterverwijderingverzoek, BerichtType.FilterverwijderingResultaat, false));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementOntvangst, BerichtType.StuurzendingResultaat));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_Kennisgeving, BerichtType.SE_KennisgevingAntwoord, false));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_Statusverzoek, BerichtType.SHV_StatusberichtShv));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
 
             StartNewScenario("Scenario 3");
 
-            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, false));
-            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.StuurzendingResultaat, false));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, false));
+            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_StatusberichtShv, false));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
 
             StartNewScenario("Scenario 4");
 
-            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, BerichtType.SignaalafstemmingResultaat, false));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementOntvangst, BerichtType.StuurzendingResultaat));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_Statusverzoek, BerichtType.SHV_StatusberichtShv));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
 
             StartNewScenario("Scenario 5");
 
-            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, BerichtType.AfleveringsverzoekResultaat, false));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementOntvangst, BerichtType.StuurzendingResultaat));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_GeenMedewerking, false));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_Statusverzoek, BerichtType.SHV_StatusberichtShv));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
 
             StartNewScenario("Scenario 6");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, BerichtType.SignaalafstemmingResultaat, false),
-                new ShvFlowItem(BerichtType.Statusbericht, false));
+                new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+                new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, false));
 
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementOntvangst, BerichtType.StuurzendingResultaat));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_Statusverzoek, BerichtType.SHV_StatusberichtShv));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
 
             StartNewScenario("Scenario 7");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, BerichtType.SignaalafstemmingResultaat, false),
-                new ShvFlowItem(BerichtType.Statusbericht, BerichtType.StatusberichtWeigeringResultaat, false));
+                new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+                new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordNietAkkoord, false));
 
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementOntvangst, BerichtType.StuurzendingResultaat));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_Statusverzoek, BerichtType.SHV_StatusberichtShv));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
 
             StartNewScenario("Scenario 8");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, BerichtType.SignaalafstemmingResultaat, false),
-                new ShvFlowItem(BerichtType.Statusbericht, BerichtType.StatusberichtResultaat, false));
+                new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, false),
+                new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false));
 
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementOntvangst, BerichtType.StuurzendingResultaat));
-            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.AcknowledgementVerwerking));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_Statusverzoek, BerichtType.SHV_StatusberichtShv));
+            await Manager.SE_RequestReplyAsync(Conversation, new SeFlowItem(BerichtType.SE_StatusberichtSe));
         }
     }
 }

@@ -1,9 +1,7 @@
 using Microsoft.Extensions.Configuration;
 using SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService;
-using SoapEndpoint.Service.Proxy.Exceptions;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
-using SoapEndpoint.Tester.Manager.Interfaces;
 using SoapEndpoint.Tester.Scenario.Flow;
 using SoapEndpoint.Tester.Scenario.Flow.SbEnSk;
 using System.Text;
@@ -23,25 +21,25 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.SbEnSk
             StartNewScenario("Kennisgeving met bijlage");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                new ShvFlowItem(BerichtType.Filterverwijderingverzoek, BerichtType.FilterverwijderingResultaat, true),
-                new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, BerichtType.SignaalafstemmingResultaat, true));
+                new ShvFlowItem(BerichtType.SHV_Kennisgeving, BerichtType.SE_KennisgevingAntwoord, true),
+                new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, true));
 
             StartNewScenario("Saldoverzoek met bijlage");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                new ShvFlowItem(BerichtType.Signaalafstemmingverzoek, BerichtType.SignaalafstemmingResultaat, true));
+                new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, true));
 
             StartNewScenario("Zonder bijlage");
 
             await Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(Conversation,
-                BerichtType.Filterverwijderingverzoek,
+                BerichtType.SHV_Kennisgeving,
                 null,
-                ShvKnooppuntFoutcode.VERPLICHTE_BIJLAGE_ONTBREEKT);
+                ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
 
             await Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(Conversation,
-                BerichtType.Signaalafstemmingverzoek,
+                BerichtType.SHV_Saldoverzoek,
                 null,
-                ShvKnooppuntFoutcode.VERPLICHTE_BIJLAGE_ONTBREEKT);
+                ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
 
             StartNewScenario("Invalide base64 data");
 
@@ -51,10 +49,10 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.SbEnSk
             };
 
             await Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(Conversation,
-                BerichtType.Signaalafstemmingverzoek,
+                BerichtType.SHV_Saldoverzoek,
                 null,
                 [attachmentInvalidBase64],
-                ShvKnooppuntFoutcode.BIJLAGE_BINAIR_ONGELDIG);
+                ShvKnooppuntFoutcode.BijlagedataisinvalideBase64);
 
             StartNewScenario("Invalide bestandsformaat");
 
@@ -64,10 +62,10 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.SbEnSk
             };
 
             await Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(Conversation,
-                BerichtType.Signaalafstemmingverzoek,
+                BerichtType.SHV_Saldoverzoek,
                 null,
                 [attachmentInvalidFile],
-                ShvKnooppuntFoutcode.BIJLAGE_TYPE_ONGELDIG);
+                ShvKnooppuntFoutcode.Bijlagenietinjuisteformaat);
         }
     }
 }
