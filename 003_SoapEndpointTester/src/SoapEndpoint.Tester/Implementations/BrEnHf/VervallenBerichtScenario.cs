@@ -24,13 +24,13 @@ public class VervallenBerichtScenario : BrEnHfScenarioBase
     {
         StartNewScenario("Reactie op vervallen kennisgeving door saldoverzoek");
         
-        var supersededKennisgeving = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Kennisgeving);
+        var supersededKennisgeving = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Kennisgeving);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Saldoverzoek);
+        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Saldoverzoek);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Saldoverzoek);
-        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SaldoreactieOngewijzigd, supersededKennisgeving);
-        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.Systeemfout, ShvKnooppuntFoutcode.BerichtObvVervalleVorigeWerkstroomstap);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Saldoverzoek);
+        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SE_KennisgevingAntwoord, supersededKennisgeving);
+        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 
     private async Task ReactieOpSaldoverzoekNaVervallenVanKennisgeving()
@@ -38,8 +38,8 @@ public class VervallenBerichtScenario : BrEnHfScenarioBase
         StartNewScenario("Reactie op saldoverzoek na vervallen van kennisgeving");
 
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Kennisgeving),
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.SaldoreactieAangepast));
+            new ShvFlowItem(BerichtType.SHV_Kennisgeving),
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord));
     }
 
     private async Task ReactieOpEersteBetaalvoorstelNaVervallenDoorTweedeBetaalvoorstel()
@@ -47,15 +47,15 @@ public class VervallenBerichtScenario : BrEnHfScenarioBase
         StartNewScenario("Reactie op eerste betaalvoorstel na vervallen door tweede betaalvoorstel");
         
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.SaldoreactieAangepast));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord));
 
-        var supersededBetaalvoorstel = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Betaalvoorstel);
+        var supersededBetaalvoorstel = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Betaalvoorstel);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Betaalvoorstel);
+        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Betaalvoorstel);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Betaalvoorstel);
-        await Manager.SE_SendMessageAsync(Conversation, BerichtType.BetaalvoorstelreactieAangepast, supersededBetaalvoorstel);
-        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.Systeemfout);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Betaalvoorstel);
+        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, supersededBetaalvoorstel);
+        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.SYS_FoutBericht);
     }
 
     private async Task ReactieOpTweedeBetaalvoorstelNaVervallenVanEersteBetaalvoorstel()
@@ -63,13 +63,13 @@ public class VervallenBerichtScenario : BrEnHfScenarioBase
         StartNewScenario("Reactie op tweede betaalvoorstel na vervallen van eerste betaalvoorstel");
         
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.SaldoreactieAangepast),
-            new ShvFlowItem(BerichtType.Betaalvoorstel));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord),
+            new ShvFlowItem(BerichtType.SHV_Betaalvoorstel));
 
-        var betaalVoorstel = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Betaalvoorstel);
+        var betaalVoorstel = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Betaalvoorstel);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Betaalvoorstel);
-        await Manager.SE_SendMessageAsync(Conversation, BerichtType.BetaalvoorstelreactieAangepast, betaalVoorstel);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Betaalvoorstel);
+        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, betaalVoorstel);
     }
 
     private async Task Beeindiging()
@@ -77,40 +77,40 @@ public class VervallenBerichtScenario : BrEnHfScenarioBase
         StartNewScenario("Beeindiging na bevestigde bericht");
         
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.SaldoreactieAangepast),
-            new ShvFlowItem(BerichtType.Beeindiging));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord),
+            new ShvFlowItem(BerichtType.SHV_Beeindiging));
         
         StartNewScenario("Beeindiging na onbevestigde bericht");
         
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Saldoverzoek),
-            new ShvFlowItem(BerichtType.Beeindiging));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek),
+            new ShvFlowItem(BerichtType.SHV_Beeindiging));
     }
 
     private async Task VersturenShvBerichtZonderSeBerichtTeBevestigen()
     {
         StartNewScenario("Versturen SHV bericht zonder SE bericht te bevestigen");
         
-        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Saldoverzoek);
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Saldoverzoek);
-        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SaldoreactieAangepast);
-        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Betaalvoorstel);
+        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Saldoverzoek);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Saldoverzoek);
+        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SE_SaldoverzoekAntwoord);
+        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Betaalvoorstel);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.Systeemfout, ShvKnooppuntFoutcode.VorigeWerkstroomstapNietAfgesloten);
+        await Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichttypeniettoegestaanomteversturenmetonbevestigdeberichtenvandeontvanger);
     }
 
     private async Task ReactieOpBevestigdeEnVervallenKennisgevingNaVersturenSaldoverzoek()
     {
         StartNewScenario("Reactie op saldoverzoek na vervallen van kennisgeving");
         
-        var supersededKennisgeving = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Kennisgeving);
+        var supersededKennisgeving = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Kennisgeving);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Kennisgeving);
-        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Saldoverzoek);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Kennisgeving);
+        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Saldoverzoek);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Saldoverzoek);
-        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SaldoreactieOngewijzigd, supersededKennisgeving);
-        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.Systeemfout, ShvKnooppuntFoutcode.BerichtObvVervalleVorigeWerkstroomstap);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Saldoverzoek);
+        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SE_KennisgevingAntwoord, supersededKennisgeving);
+        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 
     private async Task ReactieOpEersteBevestigdeBetaalvoorstelNaVervallenDoorTweedeBetaalvoorstel()
@@ -118,14 +118,14 @@ public class VervallenBerichtScenario : BrEnHfScenarioBase
         StartNewScenario("Reactie op eerste betaalvoorstel na vervallen door tweede betaalvoorstel");
         
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.SaldoreactieAangepast));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord));
 
-        var supersededBetaalvoorstel = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Betaalvoorstel);
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Betaalvoorstel);
-        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.Betaalvoorstel);
+        var supersededBetaalvoorstel = await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Betaalvoorstel);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Betaalvoorstel);
+        await Manager.SHV_SendMessageAsync(Conversation, BerichtType.SHV_Betaalvoorstel);
         await Manager.WaitForMessagesToBeProcessed(TimeSpan.FromSeconds(3));
-        await Manager.SE_GetAndConfirm(Conversation, BerichtType.Betaalvoorstel);
-        await Manager.SE_SendMessageAsync(Conversation, BerichtType.BetaalvoorstelreactieAangepast, supersededBetaalvoorstel);
-        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.Systeemfout, ShvKnooppuntFoutcode.BerichtObvVervalleVorigeWerkstroomstap);
+        await Manager.SE_GetAndConfirm(Conversation, BerichtType.SHV_Betaalvoorstel);
+        await Manager.SE_SendMessageAsync(Conversation, BerichtType.SE_BetaalvoorstelAntwoordAkkoord, supersededBetaalvoorstel);
+        await Manager.SE_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, BerichtType, ShvKnooppuntFoutcode>(Conversation, BerichtType.SYS_FoutBericht, ShvKnooppuntFoutcode.Berichtvervallenomdathetisopgevolgddooreennieuwbericht);
     }
 }

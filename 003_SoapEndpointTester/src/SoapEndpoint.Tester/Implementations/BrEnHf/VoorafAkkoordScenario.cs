@@ -19,13 +19,13 @@ public class VoorafAkkoordScenario : BrEnHfScenarioBase
         StartNewScenario("Regeling geaccordeerd");
 
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.SaldoreactieGeaccordeerd),
-            new ShvFlowItem(BerichtType.AkkoordRegeling));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoordVoorafAkkoord),
+            new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd));
 
         StartNewScenario("Regeling beeindigd");
         
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Saldoverzoek, BerichtType.SaldoreactieGeaccordeerd),
-            new ShvFlowItem(BerichtType.Beeindiging));
+            new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoordVoorafAkkoord),
+            new ShvFlowItem(BerichtType.SHV_Beeindiging));
     }
 }

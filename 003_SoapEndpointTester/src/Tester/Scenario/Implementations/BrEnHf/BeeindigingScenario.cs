@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using SoapEndpoint.Service.Flows.BrEnHf.v1;
+using ShvService = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow.BrEnHf;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf;
@@ -24,11 +24,11 @@ public class BeeindigingScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.AanvraagSaldo, false
+                ShvService.BerichtType.SHV_Kennisgeving, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenBeeindiging, false
+                ShvService.BerichtType.SHV_Beeindiging, false
             )
         );
 
@@ -43,11 +43,11 @@ public class BeeindigingScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.AanvraagSaldo, ShvService.BerichtType.StatusAanvraagSaldoUwv, false
+                ShvService.BerichtType.SHV_Kennisgeving, ShvService.BerichtType.SE_KennisgevingAntwoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenBeeindiging, false
+                ShvService.BerichtType.SHV_Beeindiging, false
             )
         );
 
@@ -62,11 +62,11 @@ public class BeeindigingScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.BeeindigingToestemming, false
+                ShvService.BerichtType.SHV_Saldoverzoek, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenBeeindiging, false
+                ShvService.BerichtType.SHV_Beeindiging, false
             )
         );
         StartNewScenario("Beeindiging 4");
@@ -80,11 +80,11 @@ public class BeeindigingScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.BeeindigingToestemming, ShvService.BerichtType.ToestemmingVerleend, false
+                ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenBeeindiging, false
+                ShvService.BerichtType.SHV_Beeindiging, false
             )
         );
         StartNewScenario("Beeindiging 5");
@@ -98,15 +98,15 @@ public class BeeindigingScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.BeeindigingToestemming, ShvService.BerichtType.ToestemmingVerleend, false
+                ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenSaldo, false
+                ShvService.BerichtType.SHV_Betaalvoorstel, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenBeeindiging, false
+                ShvService.BerichtType.SHV_Beeindiging, false
             )
         );
         StartNewScenario("Beeindiging 6");
@@ -120,15 +120,15 @@ public class BeeindigingScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.BeeindigingToestemming, ShvService.BerichtType.ToestemmingVerleend, false
+                ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenSaldo, ShvService.BerichtType.SaldoAkkoord, false
+                ShvService.BerichtType.SHV_Betaalvoorstel, ShvService.BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenBeeindiging, false
+                ShvService.BerichtType.SHV_Beeindiging, false
             )
         );
 
@@ -143,15 +143,15 @@ public class BeeindigingScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.BeeindigingToestemming, ShvService.BerichtType.ToestemmingVerleend, false
+                ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenSaldo, ShvService.BerichtType.SaldoNietAkkoord, false
+                ShvService.BerichtType.SHV_Betaalvoorstel, ShvService.BerichtType.SE_BetaalvoorstelAntwoordNietAkkoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenBeeindiging, false
+                ShvService.BerichtType.SHV_Beeindiging, false
             )
         );
     }

@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using SoapEndpoint.Service.Flows.BrEnHf.v1;
+using ShvService = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow.BrEnHf;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf;
@@ -24,15 +24,15 @@ public class BetaalvoorstelAkkoordScenario : BrEnHfScenarioBase
             null,
             new ShvFlowItem
             (
-                ShvService.BerichtType.BeeindigingToestemming, ShvService.BerichtType.ToestemmingVerleend, false
+                ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.ZendenSaldo, ShvService.BerichtType.SaldoAkkoord, false
+                ShvService.BerichtType.SHV_Betaalvoorstel, ShvService.BerichtType.SE_BetaalvoorstelAntwoordAkkoord, false
             ),
             new ShvFlowItem
             (
-                ShvService.BerichtType.BetaalvoorstelVoorHF, false
+                ShvService.BerichtType.SHV_RegelingGeaccordeerd, false
             )
         );
     }

@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using static SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService;
+using SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf
 {
@@ -29,22 +29,22 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf
             StartNewScenario("Happy flow - Regeling geaccordeerd 1");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                new ShvFlowItem(BerichtType.KennisgevingSectorZorg, BerichtType.OntvangstbevestigingKennisgevingZorgverlener),
-                new ShvFlowItem(BerichtType.VerzoekSectorZorg, BerichtType.AntwoordVerzoekZorgverlener),
-                new ShvFlowItem(BerichtType.StatusverzoekZorgverlener, BerichtType.AntwoordStatusverzoekZorgverzekeraar),
-                new ShvFlowItem(BerichtType.StatusberichtZorgverzekeraar));
+                new ShvFlowItem(BerichtType.SHV_Kennisgeving, BerichtType.SE_KennisgevingAntwoord),
+                new ShvFlowItem(BerichtType.SHV_SaldoverzoekZorg, BerichtType.SE_SaldoverzoekAntwoord),
+                new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord),
+                new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd));
 
             // Scenario 2:
             StartNewScenario("Happy flow - Regeling geaccordeerd 2");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                new ShvFlowItem(BerichtType.VerzoekSectorZorg, BerichtType.AntwoordVerzoekZorgverlener),
-                new ShvFlowItem(BerichtType.StatusverzoekZorgverlener, BerichtType.AntwoordStatusverzoekZorgverzekeraar),
-                new ShvFlowItem(BerichtType.StatusberichtZorgverzekeraar));
+                new ShvFlowItem(BerichtType.SHV_SaldoverzoekZorg, BerichtType.SE_SaldoverzoekAntwoord),
+                new ShvFlowItem(BerichtType.SHV_Betaalvoorstel, BerichtType.SE_BetaalvoorstelAntwoordAkkoord),
+                new ShvFlowItem(BerichtType.SHV_RegelingGeaccordeerd));
 
             // Scenario 3:
             StartNewScenario("Foutsituatie kennisgeving");
-            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.KennisgevingMutatieOverzichtZorgverzekeringswetZorgverlener, null, ShvKnooppuntFoutcode.TS_2_BerichtSoortZorgverlenerVoorUweOrganisatieOnbekend);
+            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.SHV_KennisgevingPubliek, null, ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
 
             // Scenario 4:
             await SendInvalidSaldoverzoek();
@@ -52,11 +52,11 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf
 
         private async Task SendInvalidSaldoverzoek()
         {
-            foreach (var bericht in new List<BerichtType> { BerichtType.VerzoekMutatieOverzichtZorgverzekeringswetZorgverlener, BerichtType.SaldoverzoekZorgverlener, BerichtType.VerzoekRegelingZorgverlener })
+            foreach (var bericht in new List<BerichtType> { BerichtType.SHV_Saldoverzoek, BerichtType.SHV_SaldoverzoekNuts, BerichtType.SHV_SaldoverzoekPubliek })
             {
                 StartNewScenario($"Foutsituatie: {bericht}");
 
-                await Manager.SHV_SendIncorrectMessageAsync(Conversation, bericht, null, ShvKnooppuntFoutcode.TS_2_BerichtSoortZorgverlenerVoorUweOrganisatieOnbekend);
+                await Manager.SHV_SendIncorrectMessageAsync(Conversation, bericht, null, ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
             }
         }
     }

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using static SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService;
+using SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf
 {
@@ -29,19 +29,19 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf
             StartNewScenario("Kennisgeving met bijlage");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                                        new ShvFlowItem(BerichtType.KennisgevingMutatieOverzichtZorgverzekeringswetZorgverlener, BerichtType.OntvangstbevestigingKennisgevingZorgverlener, true),
-                                        new ShvFlowItem(BerichtType.VerzoekMutatieOverzichtZorgverzekeringswetZorgverlener, BerichtType.AntwoordVerzoekZorgverlener, true));
+                                        new ShvFlowItem(BerichtType.SHV_Kennisgeving, BerichtType.SE_KennisgevingAntwoord, true),
+                                        new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, true));
 
             StartNewScenario("Saldoverzoek met bijlage");
 
             await Manager.SHV_FlowAsync(Conversation, null,
-                                        new ShvFlowItem(BerichtType.VerzoekMutatieOverzichtZorgverzekeringswetZorgverlener, BerichtType.AntwoordVerzoekZorgverlener, true));
+                                        new ShvFlowItem(BerichtType.SHV_Saldoverzoek, BerichtType.SE_SaldoverzoekAntwoord, true));
 
             StartNewScenario("Zonder bijlage");
 
-            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.KennisgevingMutatieOverzichtZorgverzekeringswetZorgverlener, null, ShvKnooppuntFoutcode.TS_2_GeenBijlageAanwezig);
+            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.SHV_Kennisgeving, null, ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
 
-            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.VerzoekMutatieOverzichtZorgverzekeringswetZorgverlener, null, ShvKnooppuntFoutcode.TS_2_GeenBijlageAanwezig);
+            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.SHV_Saldoverzoek, null, ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
 
             StartNewScenario("Invalide base64 data");
 
@@ -50,7 +50,7 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf
                 Data = Encoding.ASCII.GetBytes("test123")
             };
 
-            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.VerzoekMutatieOverzichtZorgverzekeringswetZorgverlener, null, new List<BijlageModel>() { message }, ShvKnooppuntFoutcode.TS_2_BerichtBijlageCorruptAttachmentData);
+            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.SHV_Saldoverzoek, null, new List<BijlageModel>() { message }, ShvKnooppuntFoutcode.BijlagedataisinvalideBase64);
 
             StartNewScenario("Invalide bestandsformaat");
 
@@ -59,7 +59,7 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.BrEnHf
                 Data = Encoding.ASCII.GetBytes("dGVzdA==")
             };
 
-            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.VerzoekMutatieOverzichtZorgverzekeringswetZorgverlener, null, new List<BijlageModel>() { message }, ShvKnooppuntFoutcode.TS_2_BerichtBijlageCorruptAttachmentFileFormat);
+            await Manager.SHV_SendIncorrectMessageAsync(Conversation, BerichtType.SHV_Saldoverzoek, null, new List<BijlageModel>() { message }, ShvKnooppuntFoutcode.Bijlagenietinjuisteformaat);
         }
     }
 }
