@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using ShvService = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow;
 using SoapEndpoint.Tester.Scenario.Flow.Inventarisatie;
 
@@ -11,6 +11,6 @@ public class BeeindigingScenario : InventarisatieScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Beeindiging 1");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.VerzoekSaldoUpdate, asyncConfirmation: false), new ShvFlowItem(ShvService.BerichtType.VerstuurBeeindiging, asyncConfirmation: false)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_Saldoverzoek, hasAttachment: false), new ShvFlowItem(ShvService.BerichtType.SHV_Beeindiging, hasAttachment: false)]);
     }
 }

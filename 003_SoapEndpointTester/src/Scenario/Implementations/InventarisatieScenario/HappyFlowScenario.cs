@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using ShvService = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow;
 using SoapEndpoint.Tester.Scenario.Flow.Inventarisatie;
 
@@ -11,6 +11,6 @@ public class HappyFlowScenario : InventarisatieScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Saldoverzoek beantwoord");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.VerzoekSaldoUpdate, ShvService.BerichtType.SaldoUpdateOntvangstbevestiging, false)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false)]);
     }
 }

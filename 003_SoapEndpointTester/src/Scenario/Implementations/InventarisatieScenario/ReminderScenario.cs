@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using ShvService = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Tester.Scenario.Flow.Inventarisatie;
 
@@ -11,7 +11,7 @@ public class ReminderScenario : InventarisatieScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("scenario 1");
-        var shvSendResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.VerzoekSaldoUpdate, asyncConfirmation: false), null);
-        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.ReminderberichtOntvangstbevestiging, asyncConfirmation: false), shvSendResult.RequestMessage);
+        var shvSendResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.SHV_Saldoverzoek, hasAttachment: false), null);
+        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.SHV_ReminderBericht, hasAttachment: false), shvSendResult.RequestMessage);
     }
 }

@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using ShvService = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
 using SoapEndpoint.Tester.Scenario.Flow;
@@ -15,9 +15,9 @@ public class SeSectorNutsScenario : InventarisatieScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Happy flow - Saldoverzoek");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.SaldoUpdateAangevraagd, ShvService.BerichtType.SaldoUpdateOntvangstbevestiging, false)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_SaldoverzoekNuts, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false)]);
 
         StartNewScenario("Foutsituatie: saldoverzoek");
-        await Manager.SHV_SendIncorrectMessageAsync<ShvService.BerichtType, ShvKnooppuntFoutcode>(Conversation, ShvService.BerichtType.VerzoekSaldoUpdate, null, ShvKnooppuntFoutcode.T097);
+        await Manager.SHV_SendIncorrectMessageAsync<ShvService.BerichtType, ShvKnooppuntFoutcode>(Conversation, ShvService.BerichtType.SHV_Saldoverzoek, null, ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
     }
 }

@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using ShvService = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
 using SoapEndpoint.Tester.Scenario.Flow.Inventarisatie;
@@ -14,18 +14,18 @@ public class SeSectorPubliekScenario : InventarisatieScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Happy flow - Saldoverzoek");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.HertellingAangevraagd, ShvService.BerichtType.SaldoUpdateOntvangstbevestiging, false)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_SaldoverzoekPubliek, ShvService.BerichtType.SE_SaldoverzoekAntwoord, false)]);
 
         await SendInvalidSaldoverzoek();
     }
 
     private async Task SendInvalidSaldoverzoek()
     {
-        List<ShvService.BerichtType> messageTypes = [ShvService.BerichtType.KennisgevingSaldoUpdate, ShvService.BerichtType.VerzoekSaldoUpdate, ShvService.BerichtType.SaldoUpdateAangevraagd];
+        List<ShvService.BerichtType> messageTypes = [ShvService.BerichtType.SHV_SaldoverzoekZorg, ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SHV_SaldoverzoekNuts];
         foreach (ShvService.BerichtType messageType in messageTypes)
         {
             StartNewScenario($"Foutsituatie: {messageType}");
-            await Manager.SHV_SendIncorrectMessageAsync<ShvService.BerichtType, ShvKnooppuntFoutcode>(Conversation, messageType, null, ShvKnooppuntFoutcode.T097);
+            await Manager.SHV_SendIncorrectMessageAsync<ShvService.BerichtType, ShvKnooppuntFoutcode>(Conversation, messageType, null, ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
         }
     }
 }

@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.PauzeSignaal.v1;
+using ShvService = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow;
 using SoapEndpoint.Tester.Scenario.Flow.PauzeSignaal;
 
@@ -11,18 +11,18 @@ public class HappyFlowScenario : PauzeSignaalScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Happy flow 1");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.VerstuurPauzeerInformatie), new ShvFlowItem(ShvService.BerichtType.KennisgevingPauzeerInformatie)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving), new ShvFlowItem(ShvService.BerichtType.SHV_Beeindiging)]);
 
         StartNewScenario("Happy flow 2");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.VerstuurPauzeerInformatie), new ShvFlowItem(ShvService.BerichtType.KennisgevingFoutsituatie)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving), new ShvFlowItem(ShvService.BerichtType.SHV_Vervolgtraject)]);
 
         StartNewScenario("Happy flow 3");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.VerstuurPauzeerInformatie, ShvService.BerichtType.Reminderbericht)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving, ShvService.BerichtType.SE_GeenMedewerking)]);
 
         StartNewScenario("Happy flow 4");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.VerstuurPauzeerInformatie, ShvService.BerichtType.Statusverzoek), new ShvFlowItem(ShvService.BerichtType.KennisgevingPauzeerInformatie)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving, ShvService.BerichtType.SE_KennisgevingAntwoord), new ShvFlowItem(ShvService.BerichtType.SHV_Beeindiging)]);
 
         StartNewScenario("Happy flow 5");
-        await Manager.SHV_FlowAsync(Conversation, shvFlowItems: [new ShvFlowItem(ShvService.BerichtType.VerstuurPauzeerInformatie, ShvService.BerichtType.Statusverzoek), new ShvFlowItem(ShvService.BerichtType.KennisgevingFoutsituatie)]);
+        await Manager.SHV_FlowAsync(Conversation, messageFlow: [new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving, ShvService.BerichtType.SE_KennisgevingAntwoord), new ShvFlowItem(ShvService.BerichtType.SHV_Vervolgtraject)]);
     }
 }

@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.PauzeSignaal.v1;
+using ShvService = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Tester.Scenario.Flow.PauzeSignaal;
 
@@ -11,11 +11,11 @@ public class ReminderScenario : PauzeSignaalScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Scenario 1");
-        var shvSendResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.VerstuurPauzeerInformatie), null);
-        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.ReminderberichtOntvangstbevestiging), shvSendResult.RequestMessage);
+        var shvSendResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving), null);
+        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.SHV_ReminderBericht), shvSendResult.RequestMessage);
 
         StartNewScenario("Scenario 2");
-        shvSendResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.VerstuurPauzeerInformatie, ShvService.BerichtType.Statusverzoek));
-        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.ReminderberichtOntvangstbevestiging), shvSendResult.RequestMessage);
+        shvSendResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.SHV_Kennisgeving, ShvService.BerichtType.SE_KennisgevingAntwoord));
+        await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(ShvService.BerichtType.SHV_ReminderBericht), shvSendResult.RequestMessage);
     }
 }

@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Waarborgfonds.v1;
+using ShvService = SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.Waarborgfonds
@@ -25,7 +25,7 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Waarborgfonds
 
                 await Manager.SHV_FlowAsync(Conversation,
                                             null,
-                                            new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgsteling_Kennisgeving, replyMessageType));
+                                            new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgstelling, replyMessageType));
             }
         }
 

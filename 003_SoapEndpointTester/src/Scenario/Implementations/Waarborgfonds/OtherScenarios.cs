@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Waarborgfonds.v1;
+using ShvService = SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.Waarborgfonds
@@ -22,28 +22,28 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Waarborgfonds
             StartNewScenario("Saneringkrediet Informatie Aanvraag");
             await Manager.SE_FlowAsync(Conversation,
                                        null,
-                                       new SeFlowItem(ShvService.BerichtType.SE_InformatieAanvraag,
-                                                      ShvService.BerichtType.SE_Infomatie_Antwoord,
+                                       new SeFlowItem(ShvService.BerichtType.SE_SaneringskredietInformatieAanvraag,
+                                                      ShvService.BerichtType.SHV_VerwerkSaneringskredietenInformatie,
                                                       false));
 
             StartNewScenario("Borgstelling ingetrokken");
             await Manager.SE_FlowAsync(Conversation,
                                        null,
-                                       new SeFlowItem(ShvService.BerichtType.SE_Notification,
+                                       new SeFlowItem(ShvService.BerichtType.SE_BorgstellingIngetrokken,
                                                       true));
 
             StartNewScenario("Waarborgfonds Foutbericht");
             await Manager.SHV_FlowAsync(Conversation,
                                         null,
-                                        new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgsteling_Kennisgeving));
+                                        new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgstelling));
 
             await Manager.SE_FlowAsync(Conversation,
                                        null,
-                                       new SeFlowItem(ShvService.BerichtType.SE_MessageStatusResult, false));
+                                       new SeFlowItem(ShvService.BerichtType.SE_WaarborgfondsFoutbericht, false));
 
             await Manager.SHV_FlowAsync(Conversation,
                                         null,
-                                        new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgsteling_Kennisgeving));
+                                        new ShvFlowItem(ShvService.BerichtType.SHV_AanvraagBorgstelling));
         }
 
         #endregion

@@ -1,4 +1,4 @@
-using SoapEndpoint.Service.Flows.Waarborgfonds.v1;
+using ShvService = SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService;
 using SoapEndpoint.Tester.Scenario.Flow.Waarborgfonds;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.Waarborgfonds

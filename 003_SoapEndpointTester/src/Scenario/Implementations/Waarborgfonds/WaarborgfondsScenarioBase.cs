@@ -1,5 +1,5 @@
 using System.Linq;
-using SoapEndpoint.Service.Flows.Waarborgfonds.v1;
+using ShvService = SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 
@@ -18,14 +18,14 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Waarborgfonds
 
         protected ShvService.BerichtType[] SeReplyMessageTypes =
         [
-            ShvService.BerichtType.SE_Goedgekeurd,
-            ShvService.BerichtType.SE_Afgewezen,
-            ShvService.BerichtType.SE_Gestart,
-            ShvService.BerichtType.SE_Stopgezet,
-            ShvService.BerichtType.SE_Hervat,
-            ShvService.BerichtType.SE_Gestopt,
-            ShvService.BerichtType.SE_Opgeheven,
-            ShvService.BerichtType.SE_Ontvangen
+            ShvService.BerichtType.SE_ProFormaBorgstellingAfgegeven,
+            ShvService.BerichtType.SE_ProFormaAanvraagAfgewezen,
+            ShvService.BerichtType.SE_BorgstellingAfgegeven,
+            ShvService.BerichtType.SE_BorgstellingAanvraagAfgewezen,
+            ShvService.BerichtType.SE_BorgstellingAanvraagBeeindigd,
+            ShvService.BerichtType.SE_UitbetaalverzoekAfgewezen,
+            ShvService.BerichtType.SE_BorgstellingUitbetaald,
+            ShvService.BerichtType.SE_BorgstellingBeeindigd
         ];
         #endregion
     }

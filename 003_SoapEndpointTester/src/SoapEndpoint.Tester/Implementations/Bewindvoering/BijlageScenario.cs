@@ -12,32 +12,32 @@ public class BijlageScenario : BewindvoeringScenarioBase
     {
         StartNewScenario("Start bewind met bijlage");
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Startbericht, BerichtType.Startbevestigingsbericht, true));
+            new ShvFlowItem(BerichtType.SHV_StartBewind, BerichtType.SE_AntwoordMeldingBewind, true));
 
         StartNewScenario("Start bewind zonder bijlage");
         await Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(Conversation,
-            BerichtType.Startbericht,
+            BerichtType.SHV_StartBewind,
             null,
-            ShvKnooppuntFoutcode.BerichtBevatGeenVerplichteBijlage);
+            ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
 
         StartNewScenario("Actualisatie bewindgegevens met bijlage");
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Actualisatiebericht, BerichtType.Startbevestigingsbericht, true));
+            new ShvFlowItem(BerichtType.SHV_ActualisatieBewindgegevens, BerichtType.SE_AntwoordMeldingBewind, true));
 
         StartNewScenario("Actualisatie bewindgegevens zonder bijlage");
         await Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(Conversation,
-            BerichtType.Actualisatiebericht,
+            BerichtType.SHV_ActualisatieBewindgegevens,
             null,
-            ShvKnooppuntFoutcode.BerichtBevatGeenVerplichteBijlage);
+            ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
 
         StartNewScenario("Eind bewind met bijlage");
         await Manager.SHV_FlowAsync(Conversation, null,
-            new ShvFlowItem(BerichtType.Eindbericht, BerichtType.Startbevestigingsbericht, true));
+            new ShvFlowItem(BerichtType.SHV_EindeBewind, BerichtType.SE_AntwoordMeldingBewind, true));
 
         StartNewScenario("Eind bewind zonder bijlage");
         await Manager.SHV_SendIncorrectMessageAsync<BerichtType, ShvKnooppuntFoutcode>(Conversation,
-            BerichtType.Eindbericht,
+            BerichtType.SHV_EindeBewind,
             null,
-            ShvKnooppuntFoutcode.BerichtBevatGeenVerplichteBijlage);
+            ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
     }
 }

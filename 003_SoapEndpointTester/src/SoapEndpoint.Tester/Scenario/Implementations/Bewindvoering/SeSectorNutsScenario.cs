@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using SoapEndpoint.Service.Flows.Bewindvoering.v1;
+using ShvService = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
 using SoapEndpoint.Tester;
 using SoapEndpoint.Tester.Scenario.Flow.Bewindvoering;
@@ -20,22 +20,22 @@ public class SeSectorNutsScenario : BewindvoeringScenarioBase
         StartNewScenario("Start bewind");
         await Manager.SHV_FlowAsync(Conversation,
                                     null,
-                                    new ShvFlowItem(ShvService.BerichtType.StartSe,
-                                                    ShvService.BerichtType.INFO,
+                                    new ShvFlowItem(ShvService.BerichtType.SHV_StartBewind,
+                                                    ShvService.BerichtType.SE_AntwoordMeldingBewind,
                                                     true));
 
         StartNewScenario("Actualisatie bewindgegevens");
         await Manager.SHV_FlowAsync(Conversation,
                                     null,
-                                    new ShvFlowItem(ShvService.BerichtType.UpdateRequest,
-                                                    ShvService.BerichtType.INFO,
+                                    new ShvFlowItem(ShvService.BerichtType.SHV_ActualisatieBewindgegevens,
+                                                    ShvService.BerichtType.SE_AntwoordMeldingBewind,
                                                     true));
 
         StartNewScenario("Eind bewind");
         await Manager.SHV_FlowAsync(Conversation,
                                     null,
-                                    new ShvFlowItem(ShvService.BerichtType.EndRequest,
-                                                    ShvService.BerichtType.INFO,
+                                    new ShvFlowItem(ShvService.BerichtType.SHV_EindeBewind,
+                                                    ShvService.BerichtType.SE_AntwoordMeldingBewind,
                                                     true));
 
         await SendInvalidSectorTypeMesages();
@@ -43,14 +43,14 @@ public class SeSectorNutsScenario : BewindvoeringScenarioBase
 
     private async Task SendInvalidSectorTypeMesages()
     {
-        List<ShvService.BerichtType> list = new() { ShvService.BerichtType.StartShv, ShvService.BerichtType.UpdateRequestSync, ShvService.BerichtType.EndRequestSync };
+        List<ShvService.BerichtType> list = new() { ShvService.BerichtType.SHV_StartBewindPubliek, ShvService.BerichtType.SHV_ActualisatieBewindgegevensPubliek, ShvService.BerichtType.SHV_EindeBewindPubliek };
         foreach (ShvService.BerichtType type in list)
         {
             StartNewScenario($"Foutsituatie: {type}");
             await Manager.SHV_SendIncorrectMessageAsync(Conversation,
                                                         type,
                                                         null,
-                                                        ShvKnooppuntFoutcode.GeenGeldigBerichtType);
+                                                        ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
         }
     }
 }

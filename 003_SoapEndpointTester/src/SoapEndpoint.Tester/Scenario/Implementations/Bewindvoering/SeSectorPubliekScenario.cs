@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using SoapEndpoint.Service.Flows.Bewindvoering.v1;
+using ShvService = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
 using SoapEndpoint.Tester;
 using SoapEndpoint.Tester.Scenario.Flow.Bewindvoering;
@@ -21,22 +21,22 @@ public class SeSectorPubliekScenario : BewindvoeringScenarioBase
         StartNewScenario("Start bewind");
         await Manager.SHV_FlowAsync(Conversation,
                                     null,
-                                    new ShvFlowItem(ShvService.BerichtType.StartShv,
-                                                    ShvService.BerichtType.INFO,
+                                    new ShvFlowItem(ShvService.BerichtType.SHV_StartBewindPubliek,
+                                                    ShvService.BerichtType.SE_AntwoordMeldingBewind,
                                                     true));
 
         StartNewScenario("Actualisatie bewindgegevens");
         await Manager.SHV_FlowAsync(Conversation,
                                     null,
-                                    new ShvFlowItem(ShvService.BerichtType.UpdateRequestSync,
-                                                    ShvService.BerichtType.INFO,
+                                    new ShvFlowItem(ShvService.BerichtType.SHV_ActualisatieBewindgegevensPubliek,
+                                                    ShvService.BerichtType.SE_AntwoordMeldingBewind,
                                                     true));
 
         StartNewScenario("Eind bewind");
         await Manager.SHV_FlowAsync(Conversation,
                                     null,
-                                    new ShvFlowItem(ShvService.BerichtType.EndRequestSync,
-                                                    ShvService.BerichtType.INFO,
+                                    new ShvFlowItem(ShvService.BerichtType.SHV_EindeBewindPubliek,
+                                                    ShvService.BerichtType.SE_AntwoordMeldingBewind,
                                                     true));
 
         await SendInvalidSectorTypeMesages();
@@ -44,14 +44,14 @@ public class SeSectorPubliekScenario : BewindvoeringScenarioBase
 
     private async Task SendInvalidSectorTypeMesages()
     {
-        List<ShvService.BerichtType> list = new() { ShvService.BerichtType.StartSe, ShvService.BerichtType.UpdateRequest, ShvService.BerichtType.EndRequest };
+        List<ShvService.BerichtType> list = new() { ShvService.BerichtType.SHV_StartBewind, ShvService.BerichtType.SHV_ActualisatieBewindgegevens, ShvService.BerichtType.SHV_EindeBewind };
         foreach (ShvService.BerichtType type in list)
         {
             StartNewScenario($"Foutsituatie: {type}");
             await Manager.SHV_SendIncorrectMessageAsync(Conversation,
                                                         type,
                                                         null,
-                                                        ShvKnooppuntFoutcode.GeenGeldigBerichtType);
+                                                        ShvKnooppuntFoutcode.Incorrectberichttypevoorsectorvanontvanger);
         }
     }
 }

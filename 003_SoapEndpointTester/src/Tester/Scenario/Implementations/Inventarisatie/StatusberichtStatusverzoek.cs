@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using ShvService = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Tester.Scenario.Flow.Inventarisatie;
 
@@ -24,7 +24,7 @@ public class StatusberichtStatusverzoek : InventarisatieScenarioBase
             Conversation,
             new ShvFlowItem
             (
-                ShvService.BerichtType.AanvraagSaldoSEESB
+                ShvService.BerichtType.SHV_Saldoverzoek
             )
         );
 
@@ -36,7 +36,7 @@ public class StatusberichtStatusverzoek : InventarisatieScenarioBase
             Conversation,
             new ShvFlowItem
             (
-                ShvService.BerichtType.GetStatusSE
+                ShvService.BerichtType.SHV_StatusberichtShv
             )
         );
 
@@ -48,7 +48,7 @@ public class StatusberichtStatusverzoek : InventarisatieScenarioBase
             Conversation,
             new SeFlowItem
             (
-                ShvService.BerichtType.StatusResponseSe
+                ShvService.BerichtType.SE_StatusberichtSe
             )
         );
     }

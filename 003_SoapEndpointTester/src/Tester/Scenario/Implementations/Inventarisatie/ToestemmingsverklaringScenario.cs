@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using SoapEndpoint.Service.Flows.Inventarisatie.v1;
+using ShvService = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
 using SoapEndpoint.Tester.Scenario.Flow.Inventarisatie;
@@ -30,8 +30,8 @@ public class ToestemmingsverklaringScenario : InventarisatieScenarioBase
 
         await Manager.SHV_FlowAsync<ShvService.BerichtType>(Conversation, null,
            new ShvFlowItem(
-               ShvService.BerichtType.AanvraagSaldoSEESB, ShvService.BerichtType.AntwoordSaldoSEESB,
-               includeAttachments: true
+               ShvService.BerichtType.SHV_Saldoverzoek, ShvService.BerichtType.SE_SaldoverzoekAntwoord,
+               hasAttachment: true
            )
        );
 
@@ -42,9 +42,9 @@ public class ToestemmingsverklaringScenario : InventarisatieScenarioBase
             ShvKnooppuntFoutcode
         >(
             Conversation, 
-            ShvService.BerichtType.AanvraagSaldoSEESB, 
+            ShvService.BerichtType.SHV_Saldoverzoek, 
             null,
-            ShvKnooppuntFoutcode.UVW_TOESTEMMING_VERPLICHT);
+            ShvKnooppuntFoutcode.Bijlageverplichtvoorbericht);
 
         StartNewScenario("Invalide base64 data");
 
@@ -59,10 +59,10 @@ public class ToestemmingsverklaringScenario : InventarisatieScenarioBase
             ShvKnooppuntFoutcode
         >(
             Conversation,
-            ShvService.BerichtType.AanvraagSaldoSEESB,
+            ShvService.BerichtType.SHV_Saldoverzoek,
             null,
             new List<BijlageModel> {attachment},
-            ShvKnooppuntFoutcode.UVW_BIJLAGE_NIET_LEESBAAR);
+            ShvKnooppuntFoutcode.BijlagedataisinvalideBase64);
         
         StartNewScenario("Invalide bestandsformaat");
         attachment = new BijlageModel
@@ -76,9 +76,9 @@ public class ToestemmingsverklaringScenario : InventarisatieScenarioBase
             ShvKnooppuntFoutcode
         >(
             Conversation,
-            ShvService.BerichtType.AanvraagSaldoSEESB,
+            ShvService.BerichtType.SHV_Saldoverzoek,
             null,
             new List<BijlageModel> { attachment },
-            ShvKnooppuntFoutcode.UVW_BIJLAGE_ONGELDIG);
+            ShvKnooppuntFoutcode.Bijlagenietinjuisteformaat);
     }
 }
