@@ -111,7 +111,7 @@ namespace SoapEndpoint.Tester.Scenario
         }
 
         private string GetOrganizationType(X509Certificate2 cert) =>
-            cert.Thumbprint != SeCertificate.Thumbprint ? "SHV" : "SE";
+            cert.Thumbprint != SeCertificate?.Thumbprint ? "SHV" : "SE";
 
         public async Task<MessageboxBerichtinformatieModel> GetMessagesAsync<TMessageType>(X509Certificate2 certificate,
             int minCount = 0,
