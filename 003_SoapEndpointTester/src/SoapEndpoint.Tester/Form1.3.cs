@@ -186,7 +186,7 @@ public partial class Form1 : Form
         switch (SelectedLogbookFlowType, CurrentLogbookFlowVersion?.Major)
         {
             case (FlowType.Schuldbemiddeling, 1):
-                FormHelperMethods.BindMessageTypes<LogbookService.Berichttype>(cbLogMessageType);
+                FormHelperMethods.BindMessageTypes<Service.Systeem.v1.LogbookService.Berichttype>(cbLogMessageType);
                 break;
             case (FlowType.SbEnSk, 1):
                 FormHelperMethods.BindMessageTypes<SbEnSkShvServiceV1.BerichtType>(cbLogMessageType);

@@ -7,8 +7,9 @@ public static class CertificateHelper
 {
     public static X509Certificate2? FindCertificateByThumbprint(string thumbprint)
     {
-        using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser, OpenFlags.ReadOnly);
-        return store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, validOnly: true).First();
+        using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+        store.Open(OpenFlags.ReadOnly);
+        return store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, validOnly: true).Cast<X509Certificate2>().First();
     }
 
     public static OrganisatieType? GetOrganisationType(CertificateItem certificate)
@@ -23,7 +24,8 @@ public static class CertificateHelper
     public static IEnumerable<CertificateItem> FindCertificates(X509Certificate2? rootCertificate = null)
     {
         var certificates = new List<CertificateItem>();
-        using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser, OpenFlags.ReadOnly);
+        using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+        store.Open(OpenFlags.ReadOnly);
         foreach (var cert in store.Certificates)
         {
             if (rootCertificate == null || cert.Issuer == rootCertificate.Issuer)

@@ -76,7 +76,7 @@ public static class FormHelperMethods
 		cb.DisplayMember = "Name";
 	}
 	
-	public static void BindMessageTypes<TMessageType>(ComboBox cb, ResourceItem<TMessageType>[]? resourceItems) where TMessageType : Enum
+	public static void BindMessageTypes<TMessageType>(this ComboBox cb, ResourceItem<TMessageType>[]? resourceItems) where TMessageType : Enum
 	{
 		if (resourceItems == null)
 		{
@@ -98,7 +98,7 @@ public static class FormHelperMethods
 		if (environment != null) cb.SelectedItem = environment;
 	}
 	
-	public static void BindMessageTypes<TMessageType>(ComboBox cb) where TMessageType : Enum
+	public static void BindMessageTypes<TMessageType>(this ComboBox cb) where TMessageType : Enum
 	    => cb.DataSource = EnumStrings<TMessageType>();
 
     public static void BindOrganizationTypes(this ComboBox cb, Version systemVersion)

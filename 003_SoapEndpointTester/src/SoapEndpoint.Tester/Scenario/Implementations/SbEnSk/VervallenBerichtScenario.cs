@@ -1,5 +1,6 @@
 using SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
+using ShvKnooppuntFoutcode = SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage.ShvKnooppuntFoutcode;
 using SoapEndpoint.Tester.Scenario.Flow.SbEnSk;
 
 namespace SoapEndpoint.Tester.Scenario.Implementations.SbEnSk;

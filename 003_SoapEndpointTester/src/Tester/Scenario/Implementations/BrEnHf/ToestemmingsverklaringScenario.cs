@@ -2,6 +2,7 @@ using SoapEndpoint.Service.Flows.BrEnHf.v1;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
+using ShvKnooppuntFoutcode = SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage.ShvKnooppuntFoutcode;
 using SoapEndpoint.Tester.Scenario.Flow.BrEnHf;
 using System;
 using System.Collections.Generic;

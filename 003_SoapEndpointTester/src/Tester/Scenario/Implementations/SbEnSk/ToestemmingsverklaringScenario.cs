@@ -2,6 +2,7 @@ using Microsoft.Extensions.Configuration;
 using SoapEndpoint.Service.Flows.SbEnSk.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage;
+using ShvKnooppuntFoutcode = SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage.ShvKnooppuntFoutcode;
 using SoapEndpoint.Tester.Scenario.Flow;
 using SoapEndpoint.Tester.Scenario.Flow.SbEnSk;
 using System.Text;
