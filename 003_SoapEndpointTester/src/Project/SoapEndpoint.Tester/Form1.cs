@@ -85,7 +85,7 @@ namespace SoapEndpoint.Tester
                 }
 
                 LblConversationState.Text = conversation.Staat;
-                if (dgvConversationLogs.DataSource is not ObservableCollection<LogboekBerichtModel> dataSource)
+                if (dgvConversationLogs.DataSource is not System.ComponentModel.BindingList<LogboekBerichtModel> dataSource)
                 {
                     dataSource = [];
                     dgvConversationLogs.DataSource = dataSource;
