@@ -26,6 +26,11 @@ public static class MonoWcfTaskSupport
     public static void Apply(ServiceEndpoint endpoint)
     {
         if (!IsMono || endpoint.Behaviors.Find<TaskReplyBehavior>() != null) return;
+        // Mono reuses a kept-alive TLS connection whatever client certificate the next client sets (.NET keeps one
+        // connection group per certificate), so the hub would take an SE's call for the SHV's: open one per call.
+        var binding = new CustomBinding(endpoint.Binding);
+        binding.Elements.Find<HttpTransportBindingElement>()!.KeepAliveEnabled = false;
+        endpoint.Binding = binding;
         var cd = endpoint.Contract;
         var fixes = new Dictionary<string, Type?>();
         foreach (var od in cd.Operations)
