@@ -1,0 +1,49 @@
+using System.Diagnostics;
+using System.Security.Cryptography.X509Certificates;
+using AutoMapper;
+using SoapEndpoint.Tester.Infrastructure;
+using Xunit;
+using Environment = SoapEndpoint.Tester.Infrastructure.Environment;
+
+namespace BackEnd.Tests;
+
+// Starts the hub stand-in (stubs/) once for the tests that talk to it, and stops it at the end.
+public sealed class HubFixture : IDisposable
+{
+    public static readonly string Root = FindRoot();
+
+    public HubFixture()
+    {
+        Run("certs.sh", "all");
+        Run("hub.sh", "start");
+    }
+
+    public Environment Environment { get; } =
+        new("Lokaal", "https://localhost:" + (System.Environment.GetEnvironmentVariable("PORT") is { Length: > 0 } p ? p : "5021"));
+
+    public IMapper Mapper { get; } = SoapEndpoint.Service.Proxy.Infrastructure.AutoMapperHelper.InitializeAutoMapper();
+
+    public ServiceUrlInfo UrlInfo => new(Mapper);
+
+    public static X509Certificate2 Certificate(string name) =>
+        CertificateHelper.FindCertificates().First(c => c.Name == name).Certificate;
+
+    public void Dispose() => Run("hub.sh", "stop");
+
+    private static void Run(string script, string arg)
+    {
+        using var p = Process.Start(new ProcessStartInfo("bash", $"{Path.Combine(Root, "stubs", script)} {arg}") { UseShellExecute = false })!;
+        p.WaitForExit();
+        if (p.ExitCode != 0) throw new InvalidOperationException($"stubs/{script} {arg} failed ({p.ExitCode})");
+    }
+
+    private static string FindRoot()
+    {
+        var dir = new DirectoryInfo(Path.GetDirectoryName(new Uri(typeof(HubFixture).Assembly.CodeBase).LocalPath)!);
+        while (!File.Exists(Path.Combine(dir.FullName, "BackEnd.slnx"))) dir = dir.Parent!;
+        return dir.FullName;
+    }
+}
+
+[CollectionDefinition("hub")]
+public class HubCollection : ICollectionFixture<HubFixture>;
