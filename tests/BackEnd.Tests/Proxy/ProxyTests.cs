@@ -1,4 +1,3 @@
-using System.Reflection;
 using AutoMapper;
 using SoapEndpoint.Service.Proxy.Infrastructure;
 using SoapEndpoint.Service.Proxy.Models.Flows;
@@ -28,10 +27,6 @@ public class ProxyTests
         { FlowType.ShvSignaal, typeof(F.ShvSignaal.v1.ShvService.BerichtType) },
         { FlowType.VroegSignaal, typeof(F.VroegSignaal.v1.ShvService.BerichtType) },
     };
-
-    // Every version the tester offers for the flow whose message enum lives in that version's namespace.
-    private static IEnumerable<Version> Versions(FlowType flow, Type messageType) =>
-        FlowDefinitions.VersionsForFlowType(flow).Where(v => flow == FlowType.Schuldbemiddeling || messageType.Namespace!.Contains($".v{v.Major}."));
 
     // The proxies the resolver gives for each side and version the tester offers (no call is made).
     private static IEnumerable<(string Name, object? Proxy)> Proxies(FlowType flow, Type messageType) =>
