@@ -34,9 +34,6 @@ builder.WebHost.ConfigureKestrel(k => k.ListenLocalhost(port, lo => lo.UseHttps(
     };
 })));
 var app = builder.Build();
-// Mono's HttpWebRequest reuses a kept-alive TLS connection whatever client certificate the next request carries:
-// close each connection, so that every call is known by its own certificate.
-app.Use((ctx, next) => { ctx.Response.Headers.Connection = "close"; return next(); });
 
 app.MapGet("/", (HttpContext ctx) => $"Schuldenknooppunt stand-in; caller: {hub.ByCertificate(ctx.Connection.ClientCertificate)?.Naam ?? "unknown"}");
 app.MapPost("/{**path}", async (HttpContext ctx) =>
