@@ -179,7 +179,8 @@ static class Soap
             G(vraag, "Bestandreferentienummer") ?? Guid.Empty);
         if (bijlage == null) return Fault("Bijlage niet gevonden");
         return Reply(op, [
-            new XElement(dc + "Data", bijlage.Data),
+            // the sender put the file as base64 text into Data (rule 41): hand back the file itself
+            new XElement(dc + "Data", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(bijlage.Data))),
             new XElement(dc + "BerichtExtensieType", bijlage.BerichtExtensieType),
             new XElement(dc + "Bestandsnaam", bijlage.Bestandsnaam.Length > 0 ? bijlage.Bestandsnaam : $"{bijlage.Referentienummer}.{bijlage.BerichtExtensieType}")]);
     }
