@@ -180,7 +180,9 @@ public sealed class Hub
                 ontvanger = v.Ontvanger == null && v.Flow == "Waarborgfonds" && v.Shv
                     ? Organisaties.FirstOrDefault(o => o.OrganisatieType == "Waarborgfonds")?.Referentienummer // the Kredietbank header has no Ontvanger
                     : Org(v.Ontvanger)?.Referentienummer;
-                if (ontvanger == null) fouten.Add(new Fout(4)); // Onbekende ontvanger
+                // An SE's reply in an unknown conversation has no receiver: it is refused afterwards (Onbekende conversatie).
+                if (ontvanger == null && (v.Shv || v.ConversatieReferentienummer == null || Lijst("SeStartConversatie").Contains(v.Berichttype)))
+                    fouten.Add(new Fout(4)); // Onbekende ontvanger
             }
 
             var ontv = Org(ontvanger);
@@ -198,9 +200,10 @@ public sealed class Hub
                 }
             }
 
-            // Attachments: mandatory for some message types, and for the statement of consent of SHVs that require it.
+            // Attachments: mandatory for some message types, and for the statement of consent of SHVs that require it
+            // (not in the v1 flow Schuldbemiddeling: its address book knows no Toestemmingsverklaring).
             if (v.Bijlages.Count == 0 && (Lijst("BijlageVerplicht").Contains(v.Berichttype)
-                || (v.Afzender.Toestemmingsverklaring == true && Lijst("ToestemmingsverklaringVerplicht").Contains(v.Berichttype))))
+                || (!v.V1 && v.Afzender.Toestemmingsverklaring == true && Lijst("ToestemmingsverklaringVerplicht").Contains(v.Berichttype))))
                 fouten.Add(new Fout(39)); // Bijlage verplicht voor bericht
             foreach (var b in v.Bijlages)
             {
@@ -271,7 +274,7 @@ public sealed class Hub
             {
                 Referentienummer = v.Referentienummer, ConversatieReferentienummer = convRef,
                 CrossReferentienummer = v.CrossReferentienummer, Afzender = v.Afzender.Referentienummer,
-                Ontvanger = ontvanger!.Value, Berichttype = v.Berichttype, Flow = v.Flow, Versie = v.Versie,
+                Ontvanger = ontvanger ?? Guid.Empty, Berichttype = v.Berichttype, Flow = v.Flow, Versie = v.Versie,
                 Content = v.Content, VanShv = v.Shv, Bijlages = v.Bijlages, Afgeleverd = afgeleverd
             };
             _berichten[bericht.Referentienummer] = bericht;

@@ -10,9 +10,8 @@ public class CollectiefSchuldregelenWithWrongShvScenario : SchuldbemiddelingScen
 {
     public override string Name => "Collectief schuldregelen met incorrect shv scenario";
 
-    public override AdresboekOrganisatieModel? ShvOrganization => Manager.Organizations.SingleOrDefault(
-        p => p.Referentienummer.ToString()
-            .Equals(Program.Configuration["ShvWithoutCollectiefSchuldregelenTestOrganizationReference"], StringComparison.CurrentCultureIgnoreCase));
+    public override AdresboekOrganisatieModel? ShvOrganization => Manager.Organizations.FirstOrDefault(
+        p => p.OrganisatieType == Service.Proxy.Models.Systeem.OrganisatieType.Schuldhulpverlener && !p.CollectiefSchuldRegelen && CertificateForOrganization(p) != null);
 
     protected override async Task ExecuteAsync()
     {
