@@ -85,7 +85,7 @@ static class Soap
         {
             string? flow = n >= 4 && segs[^4] == "flows" ? Slugs.GetValueOrDefault(segs[^3]) : version == "v1" ? "Schuldbemiddeling" : null;
             if (flow == null) return Fault("Unknown flow endpoint");
-            if (op.Name.LocalName != "SendMessage") return Fault($"Operation {op.Name.LocalName} is not offered by the stand-in");
+            if (!op.Name.LocalName.StartsWith("Send")) return Fault($"Operation {op.Name.LocalName} is not offered by the stand-in");
             return SendMessage(hub, doc, op, caller, flow, sideShv);
         }
 
@@ -115,9 +115,13 @@ static class Soap
         var header = doc.Root!.Element(S + "Header")?.Elements().FirstOrDefault(e => e.Name.LocalName == "Header");
         var bericht = Child(op, "bericht");
         var referentie = G(header, "Referentienummer");
-        var type = V(bericht, "Berichttype");
+        // SendMessage carries Berichttype and Content; a typed operation (v1 SendSaldoverzoek …) carries the message itself.
+        var typed = op.Name.LocalName["Send".Length..];
+        var type = typed == "Message" ? V(bericht, "Berichttype") : (shv ? "SHV_" : "SE_") + typed;
+        var content = typed == "Message" ? V(bericht, "Content")
+            : bericht == null ? null : new XElement((bericht.Elements().FirstOrDefault()?.Name.Namespace ?? XNamespace.None) + typed, bericht.Nodes()).ToString(SaveOptions.DisableFormatting);
         if (header == null || referentie == null) return Bevestiging(op, [2]);   // Berichtheader is niet conform schema
-        if (string.IsNullOrEmpty(type) || V(bericht, "Content") == null) return Bevestiging(op, [1]); // Berichtbody is niet conform schema
+        if (string.IsNullOrEmpty(type) || content == null) return Bevestiging(op, [1]); // Berichtbody is niet conform schema
         var bijlages = Child(header, "Bijlages")?.Elements().Where(e => e.Name.LocalName == "Bijlage").Select(b => new Bijlage
         {
             Data = V(b, "Data") ?? "", BerichtExtensieType = V(b, "BerichtExtensieType") is { Length: > 0 } ext ? ext : "pdf",
@@ -125,7 +129,7 @@ static class Soap
         }).ToList() ?? new();
         var fouten = hub.Verstuur(new Verzending(caller, flow, shv, flow == "Schuldbemiddeling", referentie.Value, G(header, "Ontvanger"),
             G(header, "CrossReferentienummer"), G(header, "ConversatieReferentienummer"), V(header, "Versie") ?? "",
-            type, V(bericht, "Content")!, bijlages));
+            type, content, bijlages));
         return Bevestiging(op, fouten.Select(f => f.Code).ToList());
     }
 
@@ -134,8 +138,8 @@ static class Soap
         XNamespace svc = op.Name.Namespace;
         bool v1 = svc == Sk + "services/v1";
         XNamespace bev = v1 ? Sk + "v1" : Sk + "systeem/v2";
-        return Envelope(new XElement(svc + "SendMessageResponse",
-            new XElement(svc + "SendMessageResult", new XAttribute(XNamespace.Xmlns + "a", bev),
+        return Envelope(new XElement(svc + (op.Name.LocalName + "Response"),
+            new XElement(svc + (op.Name.LocalName + "Result"), new XAttribute(XNamespace.Xmlns + "a", bev),
                 new XElement(bev + "Success", XmlConvert.ToString(codes.Count == 0)),
                 new XElement(bev + "Fouten", codes.Distinct().Select(c => new XElement(bev + "Fout",
                     new XElement(bev + "Code", Foutcodes.Code(c, v1)), new XElement(bev + "Naam", Foutcodes.Naam(c, v1))))))));
