@@ -199,4 +199,9 @@ public class JobTests(HubFixture hub)
 
         Assert.Equal((null, 0L, 0), (batch.BatchReferentie, batch.AantalBerichtenInBatch, batch.Berichten!.Count));
     }
+
+    // Not reached from a form, but part of the library the tester offers (ServiceUrlInfo.GetConnectionTestProxy).
+    [Theory, InlineData(1), InlineData(2)]
+    public async Task Connection_test_answers(int version) =>
+        Assert.True(await _urls.GetConnectionTestProxy(HubFixture.Certificate(Se), hub.Environment, new Version(version, 0)).TestConnectionAsync());
 }
