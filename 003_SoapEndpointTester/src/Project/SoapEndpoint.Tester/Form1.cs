@@ -7,7 +7,7 @@ using SoapEndpoint.Tester.Infrastructure;
 using SoapEndpoint.Tester.Scenario;
 using SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling;
 
-using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Drawing.Drawing2D;
 
 namespace SoapEndpoint.Tester
@@ -85,7 +85,7 @@ namespace SoapEndpoint.Tester
                 }
 
                 LblConversationState.Text = conversation.Staat;
-                if (dgvConversationLogs.DataSource is not System.ComponentModel.BindingList<LogboekBerichtModel> dataSource)
+                if (dgvConversationLogs.DataSource is not BindingList<LogboekBerichtModel> dataSource)
                 {
                     dataSource = [];
                     dgvConversationLogs.DataSource = dataSource;
