@@ -392,6 +392,7 @@ namespace SoapEndpoint.Tester
             if (cbLogbookFlowType.SelectedItem?.ToString() == "Alle")
             {
                 SelectedLogbookFlowType = null;
+                CurrentLogbookFlowVersion = null;
                 cbLogbookFlowVersion.DataSource = null;
                 cbLogMessageType.DataSource = null;
             }
