@@ -24,6 +24,7 @@ namespace SoapEndpoint.Tester
             ListBewindvoeringVersions.ClearSelected();
             ListPauzeSignaalVersions.ClearSelected();
             ListVroegSignaalVersions.ClearSelected();
+            ListShvSignaalVersions.ClearSelected();
 
             var proxy = _urlInfo.GetAddressProxy(certificate, CurrentEnvironment, CurrentSystemVersion);
             if (proxy == null)
