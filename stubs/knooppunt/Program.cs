@@ -204,6 +204,7 @@ static class Soap
             new XElement(dc + "OrganisatieType", v1 && o.OrganisatieType == "Waarborgfonds" ? "Schuldeiser" : o.OrganisatieType),
             o.SectorSHV == null ? null : new XElement(dc + "SectorSHV", v1 ? o.SectorSHV : ShvSectorV2.GetValueOrDefault(o.SectorSHV, o.SectorSHV)),
             o.SectorSE == null ? null : new XElement(dc + "SectorSE", v1 ? o.SectorSE : o.SectorSEv2 ?? "Anders"),
+            v1 || o.SectorSE == null ? null : new XElement(dc + "BerichtSE", o.SectorCategorie),
             new XElement(dc + "BelratroLid", XmlConvert.ToString(o.BelratroLid)),
             o.Applicatienaam == null ? null : new XElement(dc + "Applicatienaam", o.Applicatienaam),
             o.KvkNummer == null ? null : new XElement(dc + "KvkNummer", o.KvkNummer),
