@@ -16,6 +16,18 @@ subjects() { sed -n 's/.*"Certificaat": *"\([^"]*\)".*/\1/p' "$DATA"; }
 slug() { echo "$1" | sed 's/.*CN=\([^,]*\).*/\1/' | tr 'A-Z ' 'a-z-'; }
 slash() { echo "/$1" | sed 's/, */\//g'; }
 
+# Mono hands a client key to its TLS (BoringSSL) with each private value padded to full length; BoringSSL refuses the
+# padding zero that a shorter private exponent or CRT value then gets, and the certificate loses its key. Such a key
+# is made again.
+full_length_key() {
+  openssl rsa -in "$1" -text -noout 2>/dev/null | awk '
+    /^[a-zA-Z0-9]+:/ { name = $1; next }
+    { gsub(/[ :]/, ""); hex[name] = hex[name] $0 }
+    END { for (n in hex) { h = hex[n]; sub(/^(00)+/, "", h); len[n] = length(h) }
+          exit !(len["privateExponent:"] == 512 && len["prime1:"] == 256 && len["prime2:"] == 256 &&
+                 len["exponent1:"] == 256 && len["exponent2:"] == 256 && len["coefficient:"] == 256) }'
+}
+
 make_certs() {
   mkdir -p "$CERT_DIR"
   cd "$CERT_DIR"
@@ -33,7 +45,8 @@ make_certs() {
   subjects | while read -r subject; do
     name="$(slug "$subject")"
     [ -f "$name.pfx" ] && continue
-    openssl req -newkey rsa:2048 -nodes -keyout "$name.key" -out "$name.csr" -subj "$(slash "$subject")" 2>/dev/null
+    until openssl genrsa -out "$name.key" 2048 2>/dev/null && full_length_key "$name.key"; do :; done
+    openssl req -new -key "$name.key" -out "$name.csr" -subj "$(slash "$subject")" 2>/dev/null
     openssl x509 -req -in "$name.csr" -CA ca.crt -CAkey ca.key -CAcreateserial -out "$name.crt" -days 825 -sha256 -extfile client.ext 2>/dev/null
     # Mono 6.8 reads only the legacy PKCS#12 encryption (3DES/SHA1); OpenSSL 3 defaults to AES-256/PBKDF2.
     openssl pkcs12 -export -in "$name.crt" -inkey "$name.key" -name "$(echo "$subject" | sed 's/.*CN=\([^,]*\).*/\1/')" -out "$name.pfx" \
