@@ -78,7 +78,7 @@ public class ServiceUrlInfo
         return resultUrl;
     }
 
-    private string GetShvUrl(FlowType flowType, Environment environment, Version flowVersion)
+    public string GetShvUrl(FlowType flowType, Environment environment, Version flowVersion)
     {
         string resultUrl = flowType switch
         {

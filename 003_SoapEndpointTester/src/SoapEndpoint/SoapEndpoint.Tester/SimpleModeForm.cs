@@ -67,7 +67,7 @@ public partial class SimpleModeForm : Form
 
         await MessageHelper.ExecActionAsync(false, content, header, item, async () =>
         {
-            var proxy = ServiceHostHelperV1.GetShvProxy(_certificate, _urlInfo.GetSystemUrl(ServiceUrlInfo.ShvService, Environments.DefaultEnvironment, SystemVersions.V1_0));
+            var proxy = ServiceHostHelperV1.GetShvProxy(_certificate, _urlInfo.GetShvUrl(FlowType.Schuldbemiddeling, Environments.DefaultEnvironment, SystemVersions.V1_0));
             var result = await SendTypedAsync(proxy, _mapper.Map<ShvService.BerichtHeaderSHV>(header), item.Berichttype, content);
             return _mapper.Map<ShvKnooppuntBerichtBevestigingModel>(result);
         }, AddMessage);
