@@ -1,6 +1,8 @@
 using System.Diagnostics;
 using System.Security.Cryptography.X509Certificates;
 using AutoMapper;
+using Microsoft.Extensions.Configuration;
+using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Tester.Infrastructure;
 using Xunit;
 using Environment = SoapEndpoint.Tester.Infrastructure.Environment;
@@ -27,6 +29,21 @@ public sealed class HubFixture : IDisposable
 
     public static X509Certificate2 Certificate(string name) =>
         CertificateHelper.FindCertificates().First(c => c.Name == name).Certificate;
+
+    // Reads a message box and confirms its batch, as the message box tab's buttons do.
+    public async Task<List<MessageboxBerichtModel>> ReadAndConfirmAsync(string organisation, Version? version = null)
+    {
+        var box = UrlInfo.GetMessageBoxProxy(Certificate(organisation), Environment, version ?? SoapEndpoint.Service.Proxy.Infrastructure.SystemVersions.V2_0);
+        var batch = await box.GetMessagesAsync();
+        if (Guid.TryParse(batch.BatchReferentie.ToString(), out var reference))
+            Assert.Equal(batch.AantalBerichtenInBatch, (await box.ConfirmBatchAsync(new MessageboxConfirmatieBerichtModel(reference))).Aantal);
+        return batch.Berichten!;
+    }
+
+    // Program.Configuration as Program.Main builds it from appsettings.json, with a test's own values over it.
+    public static void UseConfiguration(Dictionary<string, string?>? values = null) =>
+        typeof(SoapEndpoint.Tester.SimpleModeForm).Assembly.GetType("SoapEndpoint.Tester.Program")!.GetField("Configuration")!.SetValue(null,
+            new ConfigurationBuilder().AddJsonFile(Path.Combine(Root, "003_SoapEndpointTester", "appsettings.json")).AddInMemoryCollection(values ?? []).Build());
 
     public void Dispose() => Run("hub.sh", "stop");
 

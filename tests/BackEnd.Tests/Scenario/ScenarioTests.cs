@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Configuration;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
 using SoapEndpoint.Service.Proxy.ResourceItems;
@@ -19,9 +18,7 @@ public class ScenarioTests(HubFixture hub)
     private readonly List<string> _log = [];
     private readonly List<CertificateItem> _certificates = CertificateHelper.FindCertificates().ToList();
 
-    static ScenarioTests() =>
-        typeof(ScenarioBase).Assembly.GetType("SoapEndpoint.Tester.Program")!.GetField("Configuration")!.SetValue(null,
-            new ConfigurationBuilder().AddJsonFile(Path.Combine(HubFixture.Root, "003_SoapEndpointTester", "appsettings.json")).Build());
+    static ScenarioTests() => HubFixture.UseConfiguration();
 
     private async Task<ScenarioManager> ManagerAsync(ScenarioBase scenario, List<CertificateItem> certificates, Version version)
     {

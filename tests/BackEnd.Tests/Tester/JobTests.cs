@@ -41,16 +41,6 @@ public class JobTests(HubFixture hub)
         return (result, header);
     }
 
-    // Reads a message box and confirms its batch, as the message box tab's buttons do.
-    private async Task<List<MessageboxBerichtModel>> ReadAndConfirmAsync(string organisation, Version? version = null)
-    {
-        var box = _urls.GetMessageBoxProxy(HubFixture.Certificate(organisation), hub.Environment, version ?? V2);
-        var batch = await box.GetMessagesAsync();
-        if (Guid.TryParse(batch.BatchReferentie.ToString(), out var reference))
-            Assert.Equal(batch.AantalBerichtenInBatch, (await box.ConfirmBatchAsync(new MessageboxConfirmatieBerichtModel(reference))).Aantal);
-        return batch.Berichten!;
-    }
-
     private async Task<BerichtHeaderModel> StartConversationAsync()
     {
         var (result, header) = await SendAsync(true, FlowType.Inventarisatie, Inv.SHV_Saldoverzoek, ReceiverReference, Guid.NewGuid());
@@ -99,23 +89,23 @@ public class JobTests(HubFixture hub)
     {
         var header = await StartConversationAsync();
 
-        var received = Assert.Single(await ReadAndConfirmAsync(Se), m => m.Referentienummer == header.Referentienummer);
+        var received = Assert.Single(await hub.ReadAndConfirmAsync(Se), m => m.Referentienummer == header.Referentienummer);
         Assert.Equal((nameof(Inv.SHV_Saldoverzoek), "Inventarisatie", _resources.GetSingleResource(FlowType.Inventarisatie, V1, Inv.SHV_Saldoverzoek)!.Content),
             (received.Berichttype, received.Flow, received.Content));
-        Assert.Contains(await ReadAndConfirmAsync(Shv), m => m.Berichttype == "SYS_AfleverBericht" && m.CrossReferentienummer == header.Referentienummer);
+        Assert.Contains(await hub.ReadAndConfirmAsync(Shv), m => m.Berichttype == "SYS_AfleverBericht" && m.CrossReferentienummer == header.Referentienummer);
     }
 
     [Fact]
     public async Task Se_reply_reaches_the_shv_box()
     {
         var question = await StartConversationAsync();
-        await ReadAndConfirmAsync(Se);
+        await hub.ReadAndConfirmAsync(Se);
 
         var (result, answer) = await SendAsync(false, FlowType.Inventarisatie, Inv.SE_SaldoverzoekAntwoord, "",
             question.ConversatieReferentienummer, question.Referentienummer);
 
         Assert.True(result.Success, string.Join(", ", _log));
-        Assert.Contains(await ReadAndConfirmAsync(Shv), m => m.Referentienummer == answer.Referentienummer
+        Assert.Contains(await hub.ReadAndConfirmAsync(Shv), m => m.Referentienummer == answer.Referentienummer
             && m.ConversatieReferentienummer == question.ConversatieReferentienummer && m.Berichttype == nameof(Inv.SE_SaldoverzoekAntwoord));
     }
 
@@ -130,7 +120,7 @@ public class JobTests(HubFixture hub)
         var (result, header) = await SendAsync(true, FlowType.Bewindvoering, Bewind.SHV_StartBewind, ReceiverReference, Guid.NewGuid(), attachments: [attachment]);
         Assert.True(result.Success, string.Join(", ", _log));
 
-        var message = (await ReadAndConfirmAsync(Se)).Single(m => m.Referentienummer == header.Referentienummer);
+        var message = (await hub.ReadAndConfirmAsync(Se)).Single(m => m.Referentienummer == header.Referentienummer);
         var downloaded = await _urls.GetMessageBoxProxy(HubFixture.Certificate(Se), hub.Environment, V2).DownloadAttachmentAsync(
             new DownloadBijlageModel { Berichtreferentienummer = message.Referentienummer, Bestandreferentienummer = Assert.Single(message.Bijlagereferentienummers) });
         Assert.Equal(pdf, downloaded.Data);
@@ -183,7 +173,7 @@ public class JobTests(HubFixture hub)
         var (result, header) = await SendAsync(true, FlowType.Inventarisatie, Inv.SHV_ReminderBericht, ReceiverReference);
         Assert.True(result.Success); // accepted, then refused by the hub
 
-        var error = Assert.Single(await ReadAndConfirmAsync(Shv), m => m.CrossReferentienummer == header.Referentienummer);
+        var error = Assert.Single(await hub.ReadAndConfirmAsync(Shv), m => m.CrossReferentienummer == header.Referentienummer);
         var content = _urls.GetMessageBoxProxy(HubFixture.Certificate(Shv), hub.Environment, V2)
             .GetErrorMessage<SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage.ShvKnooppuntFoutbericht>(error.Content!);
         Assert.Equal("SYS_FoutBericht", error.Berichttype);
@@ -193,7 +183,7 @@ public class JobTests(HubFixture hub)
     [Theory, InlineData(1), InlineData(2)]
     public async Task Empty_message_box_gives_no_batch_to_confirm(int version)
     {
-        await ReadAndConfirmAsync("Test SE Zorgverzekeraar");
+        await hub.ReadAndConfirmAsync("Test SE Zorgverzekeraar");
 
         var batch = await _urls.GetMessageBoxProxy(HubFixture.Certificate("Test SE Zorgverzekeraar"), hub.Environment, new Version(version, 0)).GetMessagesAsync();
 

@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Configuration;
 using SoapEndpoint.Service.Proxy.Infrastructure;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Proxy.Models.Systeem;
@@ -17,30 +16,20 @@ public class SimpleModeTests(HubFixture hub)
     private static readonly Version V1 = SystemVersions.V1_0;
     private readonly ResourceItemManager _resources = new();
 
-    private async Task<List<MessageboxBerichtModel>> ReadAndConfirmAsync(string organisation)
-    {
-        var box = hub.UrlInfo.GetMessageBoxProxy(HubFixture.Certificate(organisation), hub.Environment, V1);
-        var batch = await box.GetMessagesAsync();
-        if (Guid.TryParse(batch.BatchReferentie.ToString(), out var reference)) await box.ConfirmBatchAsync(new MessageboxConfirmatieBerichtModel(reference));
-        return batch.Berichten!;
-    }
-
     [Fact]
     public async Task Simple_mode_sends_as_the_shv_and_reads_the_se_answer_through_the_message_box_handler()
     {
-        typeof(SimpleModeForm).Assembly.GetType("SoapEndpoint.Tester.Program")!.GetField("Configuration")!.SetValue(null, new ConfigurationBuilder()
-            .AddJsonFile(Path.Combine(HubFixture.Root, "003_SoapEndpointTester", "appsettings.json"))
-            .AddInMemoryCollection(new Dictionary<string, string?>
-            {
-                ["ShvCertificateThumbprint"] = HubFixture.Certificate(Shv).Thumbprint, ["EnvironmentUrls"] = hub.Environment.BaseAddress
-            }).Build());
-        await ReadAndConfirmAsync(Shv);
+        HubFixture.UseConfiguration(new()
+        {
+            ["ShvCertificateThumbprint"] = HubFixture.Certificate(Shv).Thumbprint, ["EnvironmentUrls"] = hub.Environment.BaseAddress
+        });
+        await hub.ReadAndConfirmAsync(Shv, V1);
         using var form = new SimpleModeForm();
         var output = form.Controls.Find("rtbOutput", true).Single();
 
         var saldoverzoek = _resources.GetSingleResource(FlowType.Schuldbemiddeling, V1, Berichttype.SHV_Saldoverzoek)!;
         await form.SendAsync(saldoverzoek, saldoverzoek.Content);
-        var question = Assert.Single(await ReadAndConfirmAsync(Se), m => m.Berichttype == nameof(Berichttype.SHV_Saldoverzoek) && m.Flow == "Schuldbemiddeling");
+        var question = Assert.Single(await hub.ReadAndConfirmAsync(Se, V1), m => m.Berichttype == nameof(Berichttype.SHV_Saldoverzoek) && m.Flow == "Schuldbemiddeling");
 
         var answer = _resources.GetSingleResource(FlowType.Schuldbemiddeling, V1, Berichttype.SE_SaldoverzoekAntwoord)!;
         var header = new BerichtHeaderModel
