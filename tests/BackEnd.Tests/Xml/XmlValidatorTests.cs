@@ -29,6 +29,16 @@ public class XmlValidatorTests
     }
 
     [Fact]
+    public void Each_schema_version_validates_against_its_own_schema()
+    {
+        var document = $"<Saldo xmlns=\"{SaldoNamespace}\"><Bedrag>1</Bedrag><Valuta>EUR</Valuta></Saldo>";
+        var assembly = typeof(XmlValidatorTests).Assembly;
+
+        Assert.False(_validator.ValidateDocument(document, assembly, new XmlValidationOptions { SchemaVersion = "1.0" }).Success);
+        Assert.True(_validator.ValidateDocument(document, assembly, new XmlValidationOptions { SchemaVersion = "1.1" }).Success);
+    }
+
+    [Fact]
     public void Document_without_a_schema_or_in_another_namespace_is_refused()
     {
         var unknown = _validator.ValidateDocument<XmlValidatorTests>($"<Onbekend xmlns=\"{SaldoNamespace}\" />");

@@ -11,7 +11,7 @@ public static class XmlSchemaSetHelper
     private static readonly ConcurrentDictionary<string, XmlSchemaSet> Cache = new ();
 
     public static XmlSchemaSet SchemaSetByName(XName name, Assembly assembly, XmlValidationOptions validationOptions) =>
-        Cache.GetOrAdd(name.ToString(), _ => SchemaSet(name, assembly, validationOptions));
+        Cache.GetOrAdd($"{name}|{validationOptions?.SchemaVersion}", _ => SchemaSet(name, assembly, validationOptions));
 
     private static XmlSchemaSet SchemaSet(XName name, Assembly assembly , XmlValidationOptions validationOptions)
     {
