@@ -30,7 +30,7 @@ public class ResourceManagerModel: IEquatable<ResourceManagerModel>
 
     public static bool operator ==(ResourceManagerModel a, ResourceManagerModel b)
     {
-        return a.VersionAsString == b.VersionAsString;
+        return a?.VersionAsString == b?.VersionAsString;
     }
     
     public static bool operator !=(ResourceManagerModel a, ResourceManagerModel b)
