@@ -42,6 +42,7 @@ public class XmlValidationTests
 
         Assert.False(called);
         Assert.False(result.Success);
+        Assert.Empty(result.ErrorCodes);
         Assert.Contains(log, m => m.StartsWith("XSD validation errors"));
         Assert.Contains(log, m => m.Contains("KlantnummerShv"));
     }

@@ -11,10 +11,10 @@ public class ShvKnooppuntBerichtBevestigingModel
     /// <summary>
     /// All errors.
     /// </summary>
-    public IList<string> Errors => Fouten!.Select(e =>  e.Naam.ToString()).ToList();
+    public IList<string> Errors => (Fouten ?? new List<ShvKnooppuntFoutModel>()).Select(e =>  e.Naam.ToString()).ToList();
 
     /// <summary>
     /// All error codes.
     /// </summary>
-    public IList<int> ErrorCodes => Fouten!.Select(e => e.Code).ToList();
+    public IList<int> ErrorCodes => (Fouten ?? new List<ShvKnooppuntFoutModel>()).Select(e => e.Code).ToList();
 }
