@@ -232,6 +232,7 @@ public class RequestReplyHelper<TMessageType>(ResourceItemManager resourceItemMa
             List<int> resultErrorCodes =
                 messageBoxProxy.GetErrorMessage<TErrorMessage>(errorMessage?.Content ?? string.Empty).Fouten
                     .Select(e => e.Code).ToList();
+            await ConfirmMessagesAsync(messageBoxProxy, messages);
             return CheckErrors(resultErrorCodes, errorCodes);
         }
 
