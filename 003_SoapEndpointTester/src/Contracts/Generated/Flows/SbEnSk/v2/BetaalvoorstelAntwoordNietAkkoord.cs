@@ -1,6 +1,7 @@
 namespace Contracts.Generated.Flows.SbEnSk.v2 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BetaalvoorstelAntwoordNietAkkoord", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class BetaalvoorstelAntwoordNietAkkoord {
