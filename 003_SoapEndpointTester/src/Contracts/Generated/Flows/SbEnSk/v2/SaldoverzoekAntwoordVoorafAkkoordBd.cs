@@ -31,7 +31,7 @@ namespace Contracts.Generated.Flows.SbEnSk.v2 {
     
         [System.Diagnostics.DebuggerStepThrough()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-        [System.Runtime.Serialization.CollectionDataContractAttribute(Name="SaldoverzoekAntwoordVoorafAkkoordBd.OpenstaandeSchuldenType", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2" +
+        [System.Runtime.Serialization.CollectionDataContractAttribute(Name="SaldoverzoekAntwoordVoorafAkkoordBd.OpenstaandeSchuldenType", Namespace="http" +
             "://www.schuldenknooppunt.nl/flows/sb_sk/v2", ItemName="OpenstaandeSchuld")]
         public class OpenstaandeSchuldenType : System.Collections.Generic.List<OpenstaandeSchuldVoorafAkkoordBd> {
         }
