@@ -137,6 +137,7 @@ namespace SoapEndpoint.Tester
                 if (proxy == null)
                 {
                     AddMessage("Something went wrong with creating the proxy.", false);
+                    BtnRunScenarios.Enabled = true;
                     return;
                 }
 
@@ -209,7 +210,7 @@ namespace SoapEndpoint.Tester
 
         private void DgvScenarioConversations_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (sender is not DataGridView senderGrid)
+            if (sender is not DataGridView senderGrid || e.RowIndex < 0)
             {
                 return;
             }
