@@ -62,7 +62,7 @@ namespace SoapEndpoint.Tester
             foreach (var flow in organization.OndersteundeFlows)
             {
                 var versionStrings = _supportedFlowsBoxes[flow.OrganisatieFlowType].Items.Cast<System.Version>().Select(x => x.ToString()).ToArray();
-                foreach (var index in flow.OndersteundeVersies.Select(v => Array.IndexOf(versionStrings, v)))
+                foreach (var index in flow.OndersteundeVersies.Select(v => Array.IndexOf(versionStrings, v)).Where(i => i >= 0))
                 {
                     _supportedFlowsBoxes[flow.OrganisatieFlowType].SetSelected(index, true);
                 }
