@@ -229,7 +229,7 @@ public partial class Form1 : Form
         
     public IList<CertificateItem> LoadCertificates(X509Certificate2 rootCertificate = null) 
     {
-        IList<CertificateItem> result = null;
+        IList<CertificateItem> result = new List<CertificateItem>();
         try
         {
             result = CertificateHelper.FindCertificates(rootCertificate)
