@@ -527,7 +527,7 @@ namespace SoapEndpoint.Tester.Scenario
 
         public async Task ClearSeMessageBox<TMessageType>() where TMessageType : Enum
         {
-            var messages = await GetMessagesAsync<TMessageType>(SeCertificate, 1);
+            var messages = await GetMessagesAsync<TMessageType>(SeCertificate);
             await ConfirmMessagesAsync(SeCertificate, messages);
         }
 
