@@ -9,7 +9,7 @@ public static class CertificateHelper
     {
         using var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
         store.Open(OpenFlags.ReadOnly);
-        return store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, validOnly: true).Cast<X509Certificate2>().First();
+        return store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, validOnly: true).Cast<X509Certificate2>().FirstOrDefault();
     }
 
     public static OrganisatieType? GetOrganisationType(CertificateItem certificate)
