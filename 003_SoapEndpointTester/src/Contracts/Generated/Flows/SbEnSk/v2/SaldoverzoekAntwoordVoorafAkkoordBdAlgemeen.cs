@@ -3,6 +3,7 @@ namespace Contracts.Generated.Flows.SbEnSk.v2 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaldoverzoekAntwoordVoorafAkkoordBdAlgemeen", Namespace="http://www.schuldenknooppunt.nl/flows/sb_sk/v2")]
     public partial class SaldoverzoekAntwoordVoorafAkkoordBdAlgemeen {
     
         private string DatumField;
