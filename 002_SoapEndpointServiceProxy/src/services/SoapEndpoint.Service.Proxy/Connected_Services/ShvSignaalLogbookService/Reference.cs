@@ -1,2 +1,0 @@
-namespace SoapEndpoint.Service.Flows.ShvSignaal.v1.LogbookService {
-}

@@ -1,3 +1,0 @@
-namespace SoapEndpoint.Service.Flows.Waarborgfonds.v1.LogbookService
-{
-}
