@@ -7,6 +7,9 @@ using SoapEndpoint.Tester.Infrastructure;
 using Xunit;
 using Environment = SoapEndpoint.Tester.Infrastructure.Environment;
 
+// Mono's class loader crashed natively now and then while test classes loaded types in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BackEnd.Tests;
 
 // Starts the hub stand-in (stubs/) once for the tests that talk to it, and stops it at the end.
