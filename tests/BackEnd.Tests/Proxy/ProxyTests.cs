@@ -7,7 +7,7 @@ using F = SoapEndpoint.Service.Flows;
 
 namespace BackEnd.Tests.Proxy;
 
-// Issue 3: the mapper, the resolver and the error-message path of the proxy library, without the hub.
+// The mapper, the resolver and the error-message path of the proxy library, without the hub.
 public class ProxyTests
 {
     private static readonly IMapper Mapper = AutoMapperHelper.InitializeAutoMapper();

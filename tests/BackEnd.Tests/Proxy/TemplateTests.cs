@@ -8,7 +8,7 @@ using F = SoapEndpoint.Service.Flows;
 
 namespace BackEnd.Tests.Proxy;
 
-// Issue 5: the message templates (002 Resources/**.resx) that the tester puts in its message boxes.
+// The message templates (002 Resources/**.resx) that the tester puts in its message boxes.
 public class TemplateTests
 {
     [Fact]

@@ -9,7 +9,7 @@ using Berichttype = SoapEndpoint.Service.Systeem.v1.LogbookService.Berichttype;
 
 namespace BackEnd.Tests.Scenario;
 
-// Issue 8: job 14 (run the scenarios of a flow, open a result's conversation) and job 15 (auto reply), joined the way
+// Running the scenarios of a flow, opening a result's conversation, and the auto reply, joined the way
 // Form1's BtnRunScenarios_Click, DgvScenarioConversations_CellContentClick and BtnAutoReply_Click join them.
 [Collection("hub")]
 public class ScenarioTests(HubFixture hub)

@@ -8,7 +8,7 @@ using Berichttype = SoapEndpoint.Service.Systeem.v1.LogbookService.Berichttype;
 
 namespace BackEnd.Tests.Tester;
 
-// Issue 11: the simple mode's job through SimpleModeForm (needs a display: CI runs the tests under xvfb-run).
+// The simple mode through SimpleModeForm (needs a display: CI runs the tests under xvfb-run).
 [Collection("hub")]
 public class SimpleModeTests(HubFixture hub)
 {

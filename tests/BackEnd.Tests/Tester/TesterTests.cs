@@ -8,13 +8,14 @@ using Xunit;
 using Bewind = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService.BerichtType;
 using Inv = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService.BerichtType;
 using OrgType = Contracts.Generated.Systeem.v2.OrganisatieType;
+using ShvKnooppuntFoutcode = SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage.ShvKnooppuntFoutcode;
 
 namespace BackEnd.Tests.Tester;
 
-// Issue 7: the tester's jobs through its own joins (ServiceUrlInfo, ResourceItemManager, MessageHelper, the form
+// The tester's tasks through its own joins (ServiceUrlInfo, ResourceItemManager, MessageHelper, the form
 // helpers), against the hub stand-in. Each send is built the way Form1.ExecuteShvActionAsync/ExecuteSeActionAsync does.
 [Collection("hub")]
-public class JobTests(HubFixture hub)
+public class TesterTests(HubFixture hub)
 {
     private const string Shv = "Test SHV Schuldhulp Noord", Se = "Test SE Incasso Standaard";
     private const string ReceiverReference = "22222222-2222-4222-8222-000000000001"; // appsettings.json
@@ -155,7 +156,7 @@ public class JobTests(HubFixture hub)
         Assert.Equal([header.Referentienummer], conversation.Berichten.Select(b => b.Referentienummer));
     }
 
-    // Error paths the jobs rest on.
+    // Error paths these tasks rest on.
 
     [Fact]
     public async Task Message_with_an_empty_receiver_field_is_refused_and_logged()
@@ -163,7 +164,7 @@ public class JobTests(HubFixture hub)
         var (result, _) = await SendAsync(true, FlowType.Inventarisatie, Inv.SHV_Saldoverzoek, receiver: " ");
 
         Assert.False(result.Success);
-        Assert.Equal([4], result.ErrorCodes);
+        Assert.Equal([(int)ShvKnooppuntFoutcode.Onbekendeontvanger], result.ErrorCodes);
         Assert.Contains("Onbekende ontvanger", _log);
     }
 
@@ -177,7 +178,7 @@ public class JobTests(HubFixture hub)
         var content = _urls.GetMessageBoxProxy(HubFixture.Certificate(Shv), hub.Environment, V2)
             .GetErrorMessage<SoapEndpoint.Service.Proxy.ServiceProxies.Systeem.v2.ErrorMessage.ShvKnooppuntFoutbericht>(error.Content!);
         Assert.Equal("SYS_FoutBericht", error.Berichttype);
-        Assert.Equal([20], content.Fouten!.Select(f => f.Code));
+        Assert.Equal([(int)ShvKnooppuntFoutcode.Berichttypeniettoegestaanvoordehuidigestaatvandeconversatie], content.Fouten!.Select(f => f.Code));
     }
 
     [Theory, InlineData(1), InlineData(2)]
