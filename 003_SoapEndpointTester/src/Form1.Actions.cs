@@ -64,8 +64,8 @@ public partial class Form1 : Form
         cbConversationCertificate.BindCertificate(Certificates);
         cbScenarioCertificate.BindCertificate(Certificates);
 
-        cbAutoReplyCertificate1.BindCertificate(ShvCertificates, "No SHV certificate");
-        cbAutoReplyCertificate2.BindCertificate(SeCertificates, "No SE certificate");
+        cbAutoReplyShvCertificate.BindCertificate(ShvCertificates, "No SHV certificate");
+        cbAutoReplySeCertificate.BindCertificate(SeCertificates, "No SE certificate");
     }
 
     private void InitializeEnvironments()
@@ -308,7 +308,7 @@ public partial class Form1 : Form
 
     private void BindAddressGrid(IList<AdresboekOrganisatieModel> response)
     {
-        dataGridView2.BindData(response, i => new object[] {
+        dgvAddressBook.BindData(response, i => new object[] {
                 i.Referentienummer,
                 i.Naam,
                 i.OrganisatieType,

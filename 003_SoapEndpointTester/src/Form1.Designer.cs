@@ -22,7 +22,7 @@ partial class Form1
         this.cbCurrentSystemVersion = new System.Windows.Forms.ComboBox();
         this.cbXmlValidation = new System.Windows.Forms.CheckBox();
         this.tabControl1 = new System.Windows.Forms.TabControl();
-        this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+        this.rtbLog = new System.Windows.Forms.RichTextBox();
         this.tabPageShv = new System.Windows.Forms.TabPage();
         this.label3 = new System.Windows.Forms.Label();
         this.cbShvCertificate = new System.Windows.Forms.ComboBox();
@@ -78,10 +78,10 @@ partial class Form1
         this.tabPageMessageBox = new System.Windows.Forms.TabPage();
         this.label23 = new System.Windows.Forms.Label();
         this.cbMessageBoxCertificate = new System.Windows.Forms.ComboBox();
-        this.button1 = new System.Windows.Forms.Button();
+        this.btnGetMessages = new System.Windows.Forms.Button();
         this.label24 = new System.Windows.Forms.Label();
         this.txtMessageBoxBatchId = new System.Windows.Forms.TextBox();
-        this.button2 = new System.Windows.Forms.Button();
+        this.btnConfirmBatch = new System.Windows.Forms.Button();
         this.lblMessageBoxBatchValidTo = new System.Windows.Forms.Label();
         this.dgvMessageBoxMessages = new System.Windows.Forms.DataGridView();
         this.colMessageBoxReferentienummer = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -104,8 +104,8 @@ partial class Form1
         this.cbIsBelratroMember = new System.Windows.Forms.CheckBox();
         this.cbCollectiveDebtSettlement = new System.Windows.Forms.CheckBox();
         this.cbCanAgreeInAdvance = new System.Windows.Forms.CheckBox();
-        this.button3 = new System.Windows.Forms.Button();
-        this.dataGridView2 = new System.Windows.Forms.DataGridView();
+        this.btnSearchAddressBook = new System.Windows.Forms.Button();
+        this.dgvAddressBook = new System.Windows.Forms.DataGridView();
         this.colAddressReferentienummer = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.colAddressNaam = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.colAddressOrganisatieType = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -250,9 +250,9 @@ partial class Form1
         this.colScenarioConversationOpen = new System.Windows.Forms.DataGridViewButtonColumn();
         this.AutoReply = new System.Windows.Forms.TabPage();
         this.label76 = new System.Windows.Forms.Label();
-        this.cbAutoReplyCertificate1 = new System.Windows.Forms.ComboBox();
+        this.cbAutoReplyShvCertificate = new System.Windows.Forms.ComboBox();
         this.label77 = new System.Windows.Forms.Label();
-        this.cbAutoReplyCertificate2 = new System.Windows.Forms.ComboBox();
+        this.cbAutoReplySeCertificate = new System.Windows.Forms.ComboBox();
         this.btnStartAutoReply = new System.Windows.Forms.Button();
         this.btnStopAutoReply = new System.Windows.Forms.Button();
         this.dgvAutoReplyMessages = new System.Windows.Forms.DataGridView();
@@ -276,7 +276,7 @@ partial class Form1
         this.tabPageScenarios.SuspendLayout();
         this.AutoReply.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.dgvMessageBoxMessages)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.dgvAddressBook)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.logBookDataGridView)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.dgvConversationLogs)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.dgvScenarioResult)).BeginInit();
@@ -875,10 +875,10 @@ partial class Form1
         // 
         this.tabPageMessageBox.Controls.Add(this.label23);
         this.tabPageMessageBox.Controls.Add(this.cbMessageBoxCertificate);
-        this.tabPageMessageBox.Controls.Add(this.button1);
+        this.tabPageMessageBox.Controls.Add(this.btnGetMessages);
         this.tabPageMessageBox.Controls.Add(this.label24);
         this.tabPageMessageBox.Controls.Add(this.txtMessageBoxBatchId);
-        this.tabPageMessageBox.Controls.Add(this.button2);
+        this.tabPageMessageBox.Controls.Add(this.btnConfirmBatch);
         this.tabPageMessageBox.Controls.Add(this.lblMessageBoxBatchValidTo);
         this.tabPageMessageBox.Controls.Add(this.dgvMessageBoxMessages);
         this.tabPageMessageBox.Controls.Add(this.rtbMessageBoxMessageContent);
@@ -909,15 +909,15 @@ partial class Form1
         this.cbMessageBoxCertificate.TabIndex = 1;
         this.cbMessageBoxCertificate.SelectedIndexChanged += new System.EventHandler(this.CbMessageBoxCertificate_SelectedIndexChanged);
         // 
-        // button1
+        // btnGetMessages
         // 
-        this.button1.Location = new System.Drawing.Point(400, 9);
-        this.button1.Name = "button1";
-        this.button1.Size = new System.Drawing.Size(130, 23);
-        this.button1.TabIndex = 2;
-        this.button1.Text = "Berichten ophalen";
-        this.button1.UseVisualStyleBackColor = true;
-        this.button1.Click += new System.EventHandler(this.Button1_Click);
+        this.btnGetMessages.Location = new System.Drawing.Point(400, 9);
+        this.btnGetMessages.Name = "btnGetMessages";
+        this.btnGetMessages.Size = new System.Drawing.Size(130, 23);
+        this.btnGetMessages.TabIndex = 2;
+        this.btnGetMessages.Text = "Berichten ophalen";
+        this.btnGetMessages.UseVisualStyleBackColor = true;
+        this.btnGetMessages.Click += new System.EventHandler(this.BtnGetMessages_Click);
         // 
         // label24
         // 
@@ -935,15 +935,15 @@ partial class Form1
         this.txtMessageBoxBatchId.Size = new System.Drawing.Size(260, 20);
         this.txtMessageBoxBatchId.TabIndex = 4;
         // 
-        // button2
+        // btnConfirmBatch
         // 
-        this.button2.Location = new System.Drawing.Point(880, 9);
-        this.button2.Name = "button2";
-        this.button2.Size = new System.Drawing.Size(130, 23);
-        this.button2.TabIndex = 5;
-        this.button2.Text = "Batch bevestigen";
-        this.button2.UseVisualStyleBackColor = true;
-        this.button2.Click += new System.EventHandler(this.Button2_Click);
+        this.btnConfirmBatch.Location = new System.Drawing.Point(880, 9);
+        this.btnConfirmBatch.Name = "btnConfirmBatch";
+        this.btnConfirmBatch.Size = new System.Drawing.Size(130, 23);
+        this.btnConfirmBatch.TabIndex = 5;
+        this.btnConfirmBatch.Text = "Batch bevestigen";
+        this.btnConfirmBatch.UseVisualStyleBackColor = true;
+        this.btnConfirmBatch.Click += new System.EventHandler(this.BtnConfirmBatch_Click);
         // 
         // lblMessageBoxBatchValidTo
         // 
@@ -976,7 +976,7 @@ partial class Form1
         this.dgvMessageBoxMessages.Size = new System.Drawing.Size(1228, 290);
         this.dgvMessageBoxMessages.TabIndex = 7;
         this.dgvMessageBoxMessages.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMessageBoxMessages_CellContentClick);
-        this.dgvMessageBoxMessages.Click += new System.EventHandler(this.DataGridView1_Click);
+        this.dgvMessageBoxMessages.Click += new System.EventHandler(this.DgvMessageBoxMessages_Click);
         // 
         // colMessageBoxReferentienummer
         // 
@@ -1061,8 +1061,8 @@ partial class Form1
         this.tabPageAddressBook.Controls.Add(this.cbIsBelratroMember);
         this.tabPageAddressBook.Controls.Add(this.cbCollectiveDebtSettlement);
         this.tabPageAddressBook.Controls.Add(this.cbCanAgreeInAdvance);
-        this.tabPageAddressBook.Controls.Add(this.button3);
-        this.tabPageAddressBook.Controls.Add(this.dataGridView2);
+        this.tabPageAddressBook.Controls.Add(this.btnSearchAddressBook);
+        this.tabPageAddressBook.Controls.Add(this.dgvAddressBook);
         this.tabPageAddressBook.Location = new System.Drawing.Point(4, 22);
         this.tabPageAddressBook.Name = "tabPageAddressBook";
         this.tabPageAddressBook.Padding = new System.Windows.Forms.Padding(3);
@@ -1162,23 +1162,23 @@ partial class Form1
         this.cbCanAgreeInAdvance.ThreeState = true;
         this.cbCanAgreeInAdvance.UseVisualStyleBackColor = true;
         // 
-        // button3
+        // btnSearchAddressBook
         // 
-        this.button3.Location = new System.Drawing.Point(520, 38);
-        this.button3.Name = "button3";
-        this.button3.Size = new System.Drawing.Size(100, 23);
-        this.button3.TabIndex = 9;
-        this.button3.Text = "Zoeken";
-        this.button3.UseVisualStyleBackColor = true;
-        this.button3.Click += new System.EventHandler(this.Button3_Click);
+        this.btnSearchAddressBook.Location = new System.Drawing.Point(520, 38);
+        this.btnSearchAddressBook.Name = "btnSearchAddressBook";
+        this.btnSearchAddressBook.Size = new System.Drawing.Size(100, 23);
+        this.btnSearchAddressBook.TabIndex = 9;
+        this.btnSearchAddressBook.Text = "Zoeken";
+        this.btnSearchAddressBook.UseVisualStyleBackColor = true;
+        this.btnSearchAddressBook.Click += new System.EventHandler(this.BtnSearchAddressBook_Click);
         // 
-        // dataGridView2
+        // dgvAddressBook
         // 
-        this.dataGridView2.AllowUserToAddRows = false;
-        this.dataGridView2.AllowUserToDeleteRows = false;
-        this.dataGridView2.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
-        this.dataGridView2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-        this.dataGridView2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+        this.dgvAddressBook.AllowUserToAddRows = false;
+        this.dgvAddressBook.AllowUserToDeleteRows = false;
+        this.dgvAddressBook.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+        this.dgvAddressBook.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        this.dgvAddressBook.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colAddressReferentienummer,
             this.colAddressNaam,
             this.colAddressOrganisatieType,
@@ -1190,13 +1190,13 @@ partial class Form1
             this.colAddressFlows,
             this.colAddressGeblokkeerd,
             this.colAddressRedenGeblokkeerd});
-        this.dataGridView2.Location = new System.Drawing.Point(10, 72);
-        this.dataGridView2.MultiSelect = false;
-        this.dataGridView2.Name = "dataGridView2";
-        this.dataGridView2.ReadOnly = true;
-        this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-        this.dataGridView2.Size = new System.Drawing.Size(1228, 492);
-        this.dataGridView2.TabIndex = 10;
+        this.dgvAddressBook.Location = new System.Drawing.Point(10, 72);
+        this.dgvAddressBook.MultiSelect = false;
+        this.dgvAddressBook.Name = "dgvAddressBook";
+        this.dgvAddressBook.ReadOnly = true;
+        this.dgvAddressBook.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+        this.dgvAddressBook.Size = new System.Drawing.Size(1228, 492);
+        this.dgvAddressBook.TabIndex = 10;
         // 
         // colAddressReferentienummer
         // 
@@ -2573,9 +2573,9 @@ partial class Form1
         // AutoReply
         // 
         this.AutoReply.Controls.Add(this.label76);
-        this.AutoReply.Controls.Add(this.cbAutoReplyCertificate1);
+        this.AutoReply.Controls.Add(this.cbAutoReplyShvCertificate);
         this.AutoReply.Controls.Add(this.label77);
-        this.AutoReply.Controls.Add(this.cbAutoReplyCertificate2);
+        this.AutoReply.Controls.Add(this.cbAutoReplySeCertificate);
         this.AutoReply.Controls.Add(this.btnStartAutoReply);
         this.AutoReply.Controls.Add(this.btnStopAutoReply);
         this.AutoReply.Controls.Add(this.dgvAutoReplyMessages);
@@ -2596,14 +2596,14 @@ partial class Form1
         this.label76.TabIndex = 0;
         this.label76.Text = "SHV certificaat:";
         // 
-        // cbAutoReplyCertificate1
+        // cbAutoReplyShvCertificate
         // 
-        this.cbAutoReplyCertificate1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.cbAutoReplyCertificate1.FormattingEnabled = true;
-        this.cbAutoReplyCertificate1.Location = new System.Drawing.Point(130, 10);
-        this.cbAutoReplyCertificate1.Name = "cbAutoReplyCertificate1";
-        this.cbAutoReplyCertificate1.Size = new System.Drawing.Size(290, 21);
-        this.cbAutoReplyCertificate1.TabIndex = 1;
+        this.cbAutoReplyShvCertificate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.cbAutoReplyShvCertificate.FormattingEnabled = true;
+        this.cbAutoReplyShvCertificate.Location = new System.Drawing.Point(130, 10);
+        this.cbAutoReplyShvCertificate.Name = "cbAutoReplyShvCertificate";
+        this.cbAutoReplyShvCertificate.Size = new System.Drawing.Size(290, 21);
+        this.cbAutoReplyShvCertificate.TabIndex = 1;
         // 
         // label77
         // 
@@ -2614,14 +2614,14 @@ partial class Form1
         this.label77.TabIndex = 2;
         this.label77.Text = "SE certificaat:";
         // 
-        // cbAutoReplyCertificate2
+        // cbAutoReplySeCertificate
         // 
-        this.cbAutoReplyCertificate2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.cbAutoReplyCertificate2.FormattingEnabled = true;
-        this.cbAutoReplyCertificate2.Location = new System.Drawing.Point(130, 39);
-        this.cbAutoReplyCertificate2.Name = "cbAutoReplyCertificate2";
-        this.cbAutoReplyCertificate2.Size = new System.Drawing.Size(290, 21);
-        this.cbAutoReplyCertificate2.TabIndex = 3;
+        this.cbAutoReplySeCertificate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.cbAutoReplySeCertificate.FormattingEnabled = true;
+        this.cbAutoReplySeCertificate.Location = new System.Drawing.Point(130, 39);
+        this.cbAutoReplySeCertificate.Name = "cbAutoReplySeCertificate";
+        this.cbAutoReplySeCertificate.Size = new System.Drawing.Size(290, 21);
+        this.cbAutoReplySeCertificate.TabIndex = 3;
         // 
         // btnStartAutoReply
         // 
@@ -2730,20 +2730,20 @@ partial class Form1
         this.colAutoReplyDownload.ReadOnly = true;
         this.colAutoReplyDownload.Width = 90;
         // 
-        // richTextBox1
+        // rtbLog
         // 
-        this.richTextBox1.Location = new System.Drawing.Point(12, 655);
-        this.richTextBox1.Name = "richTextBox1";
-        this.richTextBox1.Size = new System.Drawing.Size(1256, 193);
-        this.richTextBox1.TabIndex = 6;
-        this.richTextBox1.Text = "";
+        this.rtbLog.Location = new System.Drawing.Point(12, 655);
+        this.rtbLog.Name = "rtbLog";
+        this.rtbLog.Size = new System.Drawing.Size(1256, 193);
+        this.rtbLog.TabIndex = 6;
+        this.rtbLog.Text = "";
         // 
         // Form1
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.ClientSize = new System.Drawing.Size(1280, 860);
-        this.Controls.Add(this.richTextBox1);
+        this.Controls.Add(this.rtbLog);
         this.Controls.Add(this.tabControl1);
         this.Controls.Add(this.cbXmlValidation);
         this.Controls.Add(this.cbCurrentSystemVersion);
@@ -2754,7 +2754,7 @@ partial class Form1
         this.Text = "S2S Test Application - Schuldenknooppunt";
         this.Load += new System.EventHandler(this.Form1_Load);
         ((System.ComponentModel.ISupportInitialize)(this.dgvMessageBoxMessages)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.dgvAddressBook)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.logBookDataGridView)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.dgvConversationLogs)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.dgvScenarioResult)).EndInit();
@@ -2792,7 +2792,7 @@ partial class Form1
     private System.Windows.Forms.ComboBox cbCurrentSystemVersion;
     private System.Windows.Forms.CheckBox cbXmlValidation;
     private System.Windows.Forms.TabControl tabControl1;
-    private System.Windows.Forms.RichTextBox richTextBox1;
+    private System.Windows.Forms.RichTextBox rtbLog;
     private System.Windows.Forms.TabPage tabPageShv;
     private System.Windows.Forms.Label label3;
     private System.Windows.Forms.ComboBox cbShvCertificate;
@@ -2848,10 +2848,10 @@ partial class Form1
     private System.Windows.Forms.TabPage tabPageMessageBox;
     private System.Windows.Forms.Label label23;
     private System.Windows.Forms.ComboBox cbMessageBoxCertificate;
-    private System.Windows.Forms.Button button1;
+    private System.Windows.Forms.Button btnGetMessages;
     private System.Windows.Forms.Label label24;
     private System.Windows.Forms.TextBox txtMessageBoxBatchId;
-    private System.Windows.Forms.Button button2;
+    private System.Windows.Forms.Button btnConfirmBatch;
     private System.Windows.Forms.Label lblMessageBoxBatchValidTo;
     private System.Windows.Forms.DataGridView dgvMessageBoxMessages;
     private System.Windows.Forms.DataGridViewTextBoxColumn colMessageBoxReferentienummer;
@@ -2874,8 +2874,8 @@ partial class Form1
     private System.Windows.Forms.CheckBox cbIsBelratroMember;
     private System.Windows.Forms.CheckBox cbCollectiveDebtSettlement;
     private System.Windows.Forms.CheckBox cbCanAgreeInAdvance;
-    private System.Windows.Forms.Button button3;
-    private System.Windows.Forms.DataGridView dataGridView2;
+    private System.Windows.Forms.Button btnSearchAddressBook;
+    private System.Windows.Forms.DataGridView dgvAddressBook;
     private System.Windows.Forms.DataGridViewTextBoxColumn colAddressReferentienummer;
     private System.Windows.Forms.DataGridViewTextBoxColumn colAddressNaam;
     private System.Windows.Forms.DataGridViewTextBoxColumn colAddressOrganisatieType;
@@ -3020,9 +3020,9 @@ partial class Form1
     private System.Windows.Forms.DataGridViewButtonColumn colScenarioConversationOpen;
     private System.Windows.Forms.TabPage AutoReply;
     private System.Windows.Forms.Label label76;
-    private System.Windows.Forms.ComboBox cbAutoReplyCertificate1;
+    private System.Windows.Forms.ComboBox cbAutoReplyShvCertificate;
     private System.Windows.Forms.Label label77;
-    private System.Windows.Forms.ComboBox cbAutoReplyCertificate2;
+    private System.Windows.Forms.ComboBox cbAutoReplySeCertificate;
     private System.Windows.Forms.Button btnStartAutoReply;
     private System.Windows.Forms.Button btnStopAutoReply;
     private System.Windows.Forms.DataGridView dgvAutoReplyMessages;

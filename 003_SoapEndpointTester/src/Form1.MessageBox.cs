@@ -149,7 +149,7 @@ namespace SoapEndpoint.Tester
             cbLogReceiverOrganizationType.BindOrganizationTypes(CurrentSystemVersion);
         }
 
-        private async void Button2_Click(object sender, EventArgs e)
+        private async void BtnConfirmBatch_Click(object sender, EventArgs e)
         {
             var selectedCert = cbMessageBoxCertificate.GetCertificate();
             string batchId = txtMessageBoxBatchId.Text;
@@ -166,12 +166,12 @@ namespace SoapEndpoint.Tester
             txtReference.SetGuid();
         }
 
-        private async void Button3_Click(object sender, EventArgs e)
+        private async void BtnSearchAddressBook_Click(object sender, EventArgs e)
         {
             await LoadOrganisationsAsync();
         }
 
-        private async void Button1_Click(object sender, EventArgs e)
+        private async void BtnGetMessages_Click(object sender, EventArgs e)
         {
             lblMessageBoxBatchValidTo.ResetText();
             txtMessageBoxBatchId.Clear();
@@ -182,10 +182,10 @@ namespace SoapEndpoint.Tester
 
         public void AddMessage(string message, bool success = true)
         {
-            richTextBox1.AddColoredMessage(message, success);
+            rtbLog.AddColoredMessage(message, success);
         }
 
-        private void DataGridView1_Click(object sender, EventArgs e)
+        private void DgvMessageBoxMessages_Click(object sender, EventArgs e)
         {
             var item = dgvMessageBoxMessages.GetSelectedItem<MessageboxBerichtModel>();
             if (item == null)

@@ -310,11 +310,11 @@ namespace SoapEndpoint.Tester
             {
                 SetAutoReplyEnabled(false);
 
-                var certificate1 = cbAutoReplyCertificate1.SelectedItem as CertificateItem;
-                var certificate2 = cbAutoReplyCertificate2.SelectedItem as CertificateItem;
+                var shvCertificate = cbAutoReplyShvCertificate.SelectedItem as CertificateItem;
+                var seCertificate = cbAutoReplySeCertificate.SelectedItem as CertificateItem;
                 var scenario = new AutoReplyScenario();
 
-                var certificate = certificate1?.Certificate ?? certificate2?.Certificate;
+                var certificate = shvCertificate?.Certificate ?? seCertificate?.Certificate;
                 if (certificate == null)
                 {
                     AddMessage("No certificate selected", true);
@@ -341,14 +341,14 @@ namespace SoapEndpoint.Tester
                 };
 
                 var certificates = new List<CertificateItem>();
-                if (certificate1?.Certificate != null)
+                if (shvCertificate?.Certificate != null)
                 {
-                    certificates.Add(certificate1);
+                    certificates.Add(shvCertificate);
                 }
 
-                if (certificate2?.Certificate != null)
+                if (seCertificate?.Certificate != null)
                 {
-                    certificates.Add(certificate2);
+                    certificates.Add(seCertificate);
                 }
 
                 try
@@ -384,8 +384,8 @@ namespace SoapEndpoint.Tester
             btnStartAutoReply.Enabled = canStart;
             btnStopAutoReply.Enabled = !canStart;
 
-            cbAutoReplyCertificate1.Enabled = canStart;
-            cbAutoReplyCertificate2.Enabled = canStart;
+            cbAutoReplyShvCertificate.Enabled = canStart;
+            cbAutoReplySeCertificate.Enabled = canStart;
         }
 
         private void cbLogbookFlowType_SelectedIndexChanged(object sender, EventArgs e)
