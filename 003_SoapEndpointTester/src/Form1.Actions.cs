@@ -253,7 +253,7 @@ public partial class Form1 : Form
 
     #region Message Box
 
-    private async Task ConfirmMessagesAsync(X509Certificate2 certificate, string guidStr)
+    private async Task ConfirmMessagesAsync(X509Certificate2 certificate, string batchReference)
     {
         await ExecuteAsync(async () =>
         {
@@ -264,7 +264,7 @@ public partial class Form1 : Form
                 return;
             }
 
-            if (Guid.TryParse(guidStr, out var guid))
+            if (Guid.TryParse(batchReference, out var guid))
             {
                 var model = new MessageboxConfirmatieBerichtModel(guid);
                 var result = await proxy.ConfirmBatchAsync(model);

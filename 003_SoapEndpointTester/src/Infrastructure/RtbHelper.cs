@@ -9,22 +9,22 @@ public static class RtbHelper
 		var i = 0;
 		var text = rtb.Text;
 		int lt, gt;
-		int x = -1;
+		int previousTagEnd = -1;
 		while (i < text.Length)
 		{
 			lt = text.IndexOf('<', i);
 			if (lt < 0) break;
 			// Additional logic to highligh text
-			if (x > 0) // Highlight InnerText
+			if (previousTagEnd > 0) // Highlight InnerText
 			{
-				rtb.Select(x + 1, lt - x - 1);
+				rtb.Select(previousTagEnd + 1, lt - previousTagEnd - 1);
 				rtb.SelectionColor = HighlightColors.HC_INNERTEXT;
 			}
 			
 			gt = text.IndexOf('>', lt + 1);
 			if (gt < 0) break;
 			i = gt + 1;
-			x = gt;
+			previousTagEnd = gt;
 			
 			if (text[lt + 1] == '!')
 			{
@@ -33,17 +33,17 @@ public static class RtbHelper
 			}
 			else
 			{
-				var str = text.Substring(lt + 1, gt - lt - 1);
+				var tagContent = text.Substring(lt + 1, gt - lt - 1);
 				var inString = false;
 				var start = -1;
 				var state = 0;
-				var x1 = 0;
-				var x2 = 0;
-				for (var j = 0; j < str.Length; j++)
+				var nodeNameStart = 0;
+				var attributeNameStart = 0;
+				for (var j = 0; j < tagContent.Length; j++)
 				{
-					if (str[j] == '"') inString = !inString;
-					if (inString && str[j] == '"') start = j;
-					else if (str[j] == '"')
+					if (tagContent[j] == '"') inString = !inString;
+					if (inString && tagContent[j] == '"') start = j;
+					else if (tagContent[j] == '"')
 					{
 						rtb.Select(start + lt + 2, j - start - 1);
 						rtb.SelectionColor = HighlightColors.HC_STRING;
@@ -52,37 +52,37 @@ public static class RtbHelper
 					switch (state)
 					{
 						case 0:
-							if (!Char.IsWhiteSpace(str, j))
+							if (!Char.IsWhiteSpace(tagContent, j))
 							{
-								x1 = j;
+								nodeNameStart = j;
 								state = 1;
 							}
 							break;
 						case 1:
-							if (Char.IsWhiteSpace(str, j))
+							if (Char.IsWhiteSpace(tagContent, j))
 							{
-								rtb.Select(x1 + lt, j - x1 + 1);
+								rtb.Select(nodeNameStart + lt, j - nodeNameStart + 1);
 								rtb.SelectionColor = HighlightColors.HC_NODE;
                                 state = 2;
 							}
 							break;
 						case 2:
-							if (!Char.IsWhiteSpace(str, j))
+							if (!Char.IsWhiteSpace(tagContent, j))
 							{
-								x2 = j;
+								attributeNameStart = j;
 								state = 3;
 							}
 							break;
 						case 3:
-							if (Char.IsWhiteSpace(str, j) || str[j] == '=')
+							if (Char.IsWhiteSpace(tagContent, j) || tagContent[j] == '=')
 							{
-								rtb.Select(x2 + lt, j - x2 + 1);
+								rtb.Select(attributeNameStart + lt, j - attributeNameStart + 1);
 								rtb.SelectionColor = HighlightColors.HC_ATTRIBUTE;
                                 state = 4;
 							}
 							break;
 						case 4:
-							if (str[j] == '"' && !inString)
+							if (tagContent[j] == '"' && !inString)
                                 state = 2;
                             break;
 						default:
@@ -92,7 +92,7 @@ public static class RtbHelper
 
 				if (state == 1) // Highligh if error (only NODE)
 				{
-                    rtb.Select(lt + 1, str.Length);
+                    rtb.Select(lt + 1, tagContent.Length);
 					rtb.SelectionColor = HighlightColors.HC_NODE;
                 }
 			}
