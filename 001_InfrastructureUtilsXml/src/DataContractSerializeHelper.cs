@@ -65,8 +65,7 @@ public static class DataContractSerializeHelper
             memStm.Position = 0;
 
             var serializer = new DataContractSerializer(type);
-            var result = serializer.ReadObject(memStm);
-            return result;
+            return serializer.ReadObject(memStm);
         }
     }
 }

@@ -12,8 +12,7 @@ public class XmlValidator : IXmlValidator
         XmlValidationOptions? options = null)
     {
         using var reader = new StringReader(xmlDocument);
-        var exampleDoc = XDocument.Load(reader);
-        return ValidateDocument(exampleDoc, assembly, options);
+        return ValidateDocument(XDocument.Load(reader), assembly, options);
     }
 
     public XmlValidationResult ValidateDocument<T>(string xmlDocument, XmlValidationOptions? options = null) =>

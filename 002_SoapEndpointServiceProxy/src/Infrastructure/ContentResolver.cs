@@ -15,7 +15,6 @@ public class ContentResolver
     public TModelType Deserialize<TModelType, TMessageType>(string content)
     {
         TMessageType? request = DataContractSerializeHelper.Deserialize<TMessageType>(content);
-        TModelType response = _mapper.Map<TModelType>(request);
-        return response;
+        return _mapper.Map<TModelType>(request);
     }
 }

@@ -25,12 +25,12 @@ public class ResourceItemManager
     public IList<ResourceItem<Berichttype>> SchuldBemiddelingResourceItems { get; } = new List<ResourceItem<Berichttype>>();
 
     /// <summary>
-    /// Gets the FlowType SkEnSb v1 messages list configuration object
+    /// Gets the FlowType SbEnSk v1 messages list configuration object
     /// </summary>
     public IList<ResourceItem<FlowsShv_SbEnSkV1.BerichtType>> SbEnSkV1ResourceItems { get; } = new List<ResourceItem<FlowsShv_SbEnSkV1.BerichtType>>();
 
     /// <summary>
-    /// Gets the FlowType SkEnSb v2 messages list configuration object
+    /// Gets the FlowType SbEnSk v2 messages list configuration object
     /// </summary>
     public IList<ResourceItem<FlowsShv_SbEnSkV2.BerichtType>> SbEnSkV2ResourceItems { get; } = new List<ResourceItem<FlowsShv_SbEnSkV2.BerichtType>>();
 
@@ -77,7 +77,7 @@ public class ResourceItemManager
     public ResourceItemManager()
     {
         InitializeSchuldBemiddelingMessages();
-        InitializeSkEnSbMessages();
+        InitializeSbEnSkMessages();
         InitializeWaarborgfondsMessages();
         InitializeInventarisatieMessages();
         InitializeBrEnHfMessages();
@@ -207,7 +207,7 @@ public class ResourceItemManager
         SchuldBemiddelingResourceItems.Add(new ResourceItem<Berichttype>(resourceManagerItemV1_1, Berichttype.SHV_VerlorenBerichtVerzoek, nameof(Berichttype.SHV_VerlorenBerichtVerzoek)));
     }
 
-    private void InitializeSkEnSbMessages()
+    private void InitializeSbEnSkMessages()
     {
         var resourceManagerItem = new ResourceManagerModel(FlowType.SbEnSk, new Version(1, 0));
         SbEnSkV1ResourceItems.Add(new ResourceItem<FlowsShv_SbEnSkV1.BerichtType>(resourceManagerItem, FlowsShv_SbEnSkV1.BerichtType.SE_GeenMedewerking));

@@ -70,10 +70,10 @@ public static class FormHelperMethods
 		if (defaultVersion != null) cb.SelectedItem = defaultVersion;
 	}
 	
-	public static void BindVersions(this ListBox cb, Version[] versions)
+	public static void BindVersions(this ListBox listBox, Version[] versions)
 	{
-		cb.DataSource = versions.Clone();
-		cb.DisplayMember = "Name";
+		listBox.DataSource = versions.Clone();
+		listBox.DisplayMember = "Name";
 	}
 	
 	public static void BindMessageTypes<TMessageType>(this ComboBox cb, ResourceItem<TMessageType>[]? resourceItems) where TMessageType : Enum
@@ -218,9 +218,7 @@ public static class FormHelperMethods
     {
 	    var filedialog = new OpenFileDialog();
 	    filedialog.Multiselect = true;
-	    var diadlogResult = filedialog.ShowDialog();
-
-	    if (diadlogResult == DialogResult.Cancel) return;
+	    if (filedialog.ShowDialog() == DialogResult.Cancel) return;
 
 	    if (!filedialog.FileNames.Any()) return;
 	    

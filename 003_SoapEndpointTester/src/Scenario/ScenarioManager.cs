@@ -257,53 +257,45 @@ namespace SoapEndpoint.Tester.Scenario
 
         public BerichtHeaderModel GetShvHeaderWithCrossRef(Guid? crossReference)
         {
-            var header = new BerichtHeaderModel
+            return new BerichtHeaderModel
             {
                 Referentienummer = Guid.NewGuid(),
                 CrossReferentienummer = crossReference,
                 Ontvanger = Se?.Referentienummer,
                 Versie = FlowVersion.ToString()
             };
-
-            return header;
         }
 
         public BerichtHeaderModel GetShvHeader(Guid? conversationRef)
         {
-            var header = new BerichtHeaderModel
+            return new BerichtHeaderModel
             {
                 Referentienummer = Guid.NewGuid(),
                 ConversatieReferentienummer = conversationRef,
                 Ontvanger = Se.Referentienummer,
                 Versie = FlowVersion.ToString()
             };
-
-            return header;
         }
 
         public BerichtHeaderModel GetSeHeader(Guid? conversationRef)
         {
-            var header = new BerichtHeaderModel
+            return new BerichtHeaderModel
             {
                 Referentienummer = Guid.NewGuid(),
                 ConversatieReferentienummer = conversationRef,
                 Ontvanger = Shv?.Referentienummer, // Not required for every message
                 Versie = FlowVersion.ToString()
             };
-
-            return header;
         }
 
         public BerichtHeaderModel GetSeHeaderWithCrossRef(Guid crossReference)
         {
-            var header = new BerichtHeaderModel
+            return new BerichtHeaderModel
             {
                 Referentienummer = Guid.NewGuid(),
                 CrossReferentienummer = crossReference,
                 Versie = FlowVersion.ToString()
             };
-
-            return header;
         }
 
         public async Task<MessageModel<TMessageType>> SE_SendMessageAsync<TMessageType>(Conversation conversation,
@@ -497,8 +489,7 @@ namespace SoapEndpoint.Tester.Scenario
 
             foreach (var item in messageFlow)
             {
-                var result = await SHV_RequestReplyAsync(conversation, item, crossReference);
-                resultList.Add(result);
+                resultList.Add(await SHV_RequestReplyAsync(conversation, item, crossReference));
             }
 
             return resultList;
@@ -512,8 +503,7 @@ namespace SoapEndpoint.Tester.Scenario
 
             foreach (var item in messageFlow)
             {
-                var result = await SE_RequestReplyAsync(conversation, item, crossReference);
-                resultList.Add(result);
+                resultList.Add(await SE_RequestReplyAsync(conversation, item, crossReference));
             }
 
             return resultList;
@@ -596,8 +586,8 @@ namespace SoapEndpoint.Tester.Scenario
             TErrorMessageType errorMessageType, TErrorCodeType[] errorCodes, X509Certificate2? certificate)
             where TErrorMessageType : Enum where TErrorCodeType : Enum where TErrorMessage : class
         {
-            var seMessage = await GetMessagesAsync(certificate, 1, conversation, errorMessageType);
-            var errorMessage = seMessage.Berichten.FirstOrDefault();
+            var messages = await GetMessagesAsync(certificate, 1, conversation, errorMessageType);
+            var errorMessage = messages.Berichten.FirstOrDefault();
 
             if (errorCodes != null && errorCodes.Any())
             {
@@ -613,7 +603,7 @@ namespace SoapEndpoint.Tester.Scenario
                 }
             }
 
-            await ConfirmMessagesAsync(certificate, seMessage);
+            await ConfirmMessagesAsync(certificate, messages);
         }
 
         public async Task SHV_GetAndConfirm<TMessageType>(Conversation conversation,

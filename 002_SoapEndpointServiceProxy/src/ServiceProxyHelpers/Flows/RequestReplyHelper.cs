@@ -23,10 +23,9 @@ public class RequestReplyHelper<TMessageType>(ResourceItemManager resourceItemMa
         HeaderContext headerContext, IEnumerable<RequestReply<TMessageType>> messageFlow)
     {
         List<RequestReplyResult<TMessageType>> resultList = [];
-        foreach (RequestReply<TMessageType> messageType in messageFlow)
+        foreach (RequestReply<TMessageType> requestReply in messageFlow)
         {
-            RequestReplyResult<TMessageType> result = await RequestReplyAsync(proxyContext, headerContext, messageType);
-            resultList.Add(result);
+            resultList.Add(await RequestReplyAsync(proxyContext, headerContext, requestReply));
         }
 
         return resultList;
@@ -243,7 +242,7 @@ public class RequestReplyHelper<TMessageType>(ResourceItemManager resourceItemMa
 
     public async Task<T> ExecuteWithRetryAsync<T>(Func<Task<T>> func)
     {
-        TimeSpan delayInMs = TimeSpan.FromMilliseconds(500);
+        TimeSpan delay = TimeSpan.FromMilliseconds(500);
 
         for (int i = 0; i < 5; i++)
         {
@@ -253,9 +252,9 @@ public class RequestReplyHelper<TMessageType>(ResourceItemManager resourceItemMa
                 return res;
             }
 
-            _logAction.Invoke($"Waiting {delayInMs} for MessageBox messages. RetryCount: {i} / {5}");
-            await Task.Delay(delayInMs);
-            delayInMs = TimeSpan.FromTicks(delayInMs.Ticks * 2);
+            _logAction.Invoke($"Waiting {delay} for MessageBox messages. RetryCount: {i} / {5}");
+            await Task.Delay(delay);
+            delay = TimeSpan.FromTicks(delay.Ticks * 2);
         }
 
         throw new Exception("Timeout occurred");

@@ -97,10 +97,10 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
 
             if (isShvMessage && Manager.SeCertificate != null)
             {
-                var sreplyMessageType = GetSeReplyMessageType(messageType);
-                if (sreplyMessageType.HasValue)
+                var seReplyMessageType = GetSeReplyMessageType(messageType);
+                if (seReplyMessageType.HasValue)
                 {
-                    await Manager.SE_SendMessageAsync(conversation, sreplyMessageType.Value, new MessageModel<ShvService.Berichttype>(message.Referentienummer, (Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel?)null, sreplyMessageType.Value));
+                    await Manager.SE_SendMessageAsync(conversation, seReplyMessageType.Value, new MessageModel<ShvService.Berichttype>(message.Referentienummer, null, seReplyMessageType.Value));
                 }
             }
         }

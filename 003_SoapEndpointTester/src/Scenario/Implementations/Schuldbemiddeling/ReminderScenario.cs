@@ -12,8 +12,8 @@ public class ReminderScenario : SchuldbemiddelingScenarioBase
     protected override async Task ExecuteAsync()
     {
         StartNewScenario("Reminder scenario");
-        var result1 = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv));
-        await Manager.SHV_SendMessageAsync(Conversation,Berichttype.SHV_ReminderBericht, result1.RequestMessage);
+        var klantGemeldVoorShvResult = await Manager.SHV_RequestReplyAsync(Conversation, new ShvFlowItem(Berichttype.SHV_KlantGemeldVoorShv));
+        await Manager.SHV_SendMessageAsync(Conversation,Berichttype.SHV_ReminderBericht, klantGemeldVoorShvResult.RequestMessage);
         await Manager.SHV_GetAndConfirmErrorMessage<ShvKnooppuntFoutbericht, Berichttype, ShvKnooppuntFoutcode>(
             Conversation,
             Berichttype.SYS_FoutBericht,

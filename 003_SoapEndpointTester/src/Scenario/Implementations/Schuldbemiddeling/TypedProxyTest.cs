@@ -7,6 +7,7 @@ using SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.ShvService;
 using SoapEndpoint.Service.Proxy.Infrastructure;
 using SoapEndpoint.Service.Proxy.Models.Flows;
 using SoapEndpoint.Service.Systeem.v1.LogbookService;
+using SoapEndpoint.Tester.Infrastructure;
 using Saldoverzoek = SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.ShvService.Saldoverzoek;
 using SaldoverzoekAntwoord = SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.SeService.SaldoverzoekAntwoord;
 
@@ -54,7 +55,7 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         private async Task<SendSaldoverzoekRequest> SendSaldoverzoekAsync()
         {
             // Configure a typed SHV proxy
-            string shvUri = this.Manager.UrlInfo.GetSystemUrl("ShvService", this.Manager.Environment, this.Manager.SystemVersion);
+            string shvUri = this.Manager.UrlInfo.GetSystemUrl(ServiceUrlInfo.ShvService, this.Manager.Environment, this.Manager.SystemVersion);
             var shvProxy = ServiceClientHelper.ConfigureClient<ISoapShvService>(new SoapShvServiceClient(), this.Manager.ShvCertificate, shvUri);
 
             // Get Saldoverzoek message from the resources
@@ -74,7 +75,7 @@ namespace SoapEndpoint.Tester.Scenario.Implementations.Schuldbemiddeling
         private async Task SendSaldoverzoekAntwoordAsync(SendSaldoverzoekRequest shvRequest)
         {
             // Configure a typed SE proxy
-            string seUri = this.Manager.UrlInfo.GetSystemUrl("SeService", this.Manager.Environment, this.Manager.SystemVersion);
+            string seUri = this.Manager.UrlInfo.GetSystemUrl(ServiceUrlInfo.SeService, this.Manager.Environment, this.Manager.SystemVersion);
             var seProxy = ServiceClientHelper.ConfigureClient<ISoapSeService>(new SoapSeServiceClient(), this.Manager.SeCertificate, seUri);
 
             // Get Saldoverzoek antwoord message from the resources
