@@ -110,7 +110,7 @@ using BerichtExtensieWaarborgfonds = SoapEndpoint.Service.Flows.Waarborgfonds.v1
 using SeBerichtWaarborgfonds = SoapEndpoint.Service.Flows.Waarborgfonds.v1.SeService.SeBericht;
 using SeBerichtWaarborgfondsModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtModel<SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService.BerichtType>;
 using ShvKnooppuntBerichtBevestigingWaarborgfondsSE = SoapEndpoint.Service.Flows.Waarborgfonds.v1.SeService.ShvKnooppuntBerichtBevestiging;
-using ShvKnooppuntBerichtBevestigingWaarborgfondsSESModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
+using ShvKnooppuntBerichtBevestigingWaarborgfondsSEModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutWaarborgfondsSE = SoapEndpoint.Service.Flows.Waarborgfonds.v1.SeService.ShvKnooppuntFout;
 using ShvKnooppuntFoutWaarborgfondsSEModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderWaarborgfondsSHV = SoapEndpoint.Service.Flows.Waarborgfonds.v1.ShvService.BerichtHeaderKredietbankWaarborgfonds;
@@ -127,8 +127,8 @@ using BijlageWaarborgfondsSE = SoapEndpoint.Service.Flows.Waarborgfonds.v2.SeSer
 using BerichtExtensieWaarborgfondsSE = SoapEndpoint.Service.Flows.Waarborgfonds.v2.SeService.BerichtExtensieType;
 using SeBerichtWaarborgfondsSE = SoapEndpoint.Service.Flows.Waarborgfonds.v2.SeService.SeBericht;
 using SeBerichtWaarborgfondsSEModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtModel<SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.BerichtType>;
-using ShvKnooppuntBerichtBevestigingWaarborgfondsSESv2 = SoapEndpoint.Service.Flows.Waarborgfonds.v2.SeService.ShvKnooppuntBerichtBevestiging;
-using ShvKnooppuntBerichtBevestigingWaarborgfondsSESv2Model = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
+using ShvKnooppuntBerichtBevestigingWaarborgfondsSEv2 = SoapEndpoint.Service.Flows.Waarborgfonds.v2.SeService.ShvKnooppuntBerichtBevestiging;
+using ShvKnooppuntBerichtBevestigingWaarborgfondsSEv2Model = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutWaarborgfondsSEv2 = SoapEndpoint.Service.Flows.Waarborgfonds.v2.SeService.ShvKnooppuntFout;
 using ShvKnooppuntFoutWaarborgfondsSEv2Model = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderWaarborgfondsSHVv2 = SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.BerichtHeaderKredietbankWaarborgfonds;
@@ -138,7 +138,7 @@ using BerichtExtensieWaarborgfondsSHV = SoapEndpoint.Service.Flows.Waarborgfonds
 using ShvBerichtWaarborgfondsv2 = SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.ShvBericht;
 using ShvBerichtWaarborgfondsModelv2 = SoapEndpoint.Service.Proxy.Models.Flows.BerichtModel<SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.BerichtType>;
 using ShvKnooppuntBerichtBevestigingWaarborgfondsSHV = SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.ShvKnooppuntBerichtBevestiging;
-using ShvKnooppuntBerichtBevestigingWaarborgfondsSHShModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
+using ShvKnooppuntBerichtBevestigingWaarborgfondsSHVModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutWaarborgfondsSHV = SoapEndpoint.Service.Flows.Waarborgfonds.v2.ShvService.ShvKnooppuntFout;
 using ShvKnooppuntFoutWaarborgfondsSHVModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSHVInventarisatie = SoapEndpoint.Service.Flows.Inventarisatie.v1.ShvService.BerichtHeaderSHV;
@@ -159,8 +159,8 @@ using ShvKnooppuntBerichtBevestigingSEInventarisatie = SoapEndpoint.Service.Flow
 using ShvKnooppuntBerichtBevestigingSEInventarisatieModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutSEInventarisatie = SoapEndpoint.Service.Flows.Inventarisatie.v1.SeService.ShvKnooppuntFout;
 using ShvKnooppuntFoutSEInventarisatieModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
-using BerichtSHVBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.BerichtHeaderSHV;
-using BerichtModelBrEnHf = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
+using BerichtHeaderSHVBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.BerichtHeaderSHV;
+using BerichtHeaderBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using BijlageBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.Bijlage;
 using BerichtExtensieModelBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.BerichtExtensieType;
 using ShvBerichtBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.ShvBericht;
@@ -168,15 +168,15 @@ using ShvBerichtBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtMod
 using ShvKnooppuntBerichtBevestigingBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTrBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntFoutBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSEBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.BerichtHeaderSE;
 using BerichtHeaderSeBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using SeBerichtBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.SeBericht;
 using SeBerichtBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtModel<SoapEndpoint.Service.Flows.BrEnHf.v1.ShvService.BerichtType>;
-using ShvKnooppuntBerichtBevestigingBrEnHF = SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.ShvKnooppuntBerichtBevestiging;
-using ShvKnooppuntBerichtBevestigingBrEnHFModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
-using ShvKnooppuntFoutBrEnHF = SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTBrEnHFModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntBerichtBevestigingSEBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.ShvKnooppuntBerichtBevestiging;
+using ShvKnooppuntBerichtBevestigingSEBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
+using ShvKnooppuntFoutSEBrEnHf = SoapEndpoint.Service.Flows.BrEnHf.v1.SeService.ShvKnooppuntFout;
+using ShvKnooppuntFoutSEBrEnHfModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSHVBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService.BerichtHeaderSHV;
 using BerichtHeaderSHVBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using BijlageBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService.Bijlage;
@@ -186,7 +186,7 @@ using ShvBerichtBewindvoeringBerichtModel = SoapEndpoint.Service.Proxy.Models.Fl
 using ShvKnooppuntBerichtBevestigingBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.ShvService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntFoutBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSEBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.SeService.BerichtHeaderSE;
 using BerichtHeaderSEBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using SeBerichtBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.SeService.SeBericht;
@@ -194,9 +194,9 @@ using SeBerichtSEBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Flows.Be
 using ShvKnooppuntBerichtBevestigingSEBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.SeService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingSEBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutSEBewindvoering = SoapEndpoint.Service.Flows.Bewindvoering.v1.SeService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTSEBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
-using BerichtSHVPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.BerichtHeaderSHV;
-using BerichtModelPauzeSignaal = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
+using ShvKnooppuntFoutSEBewindvoeringModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using BerichtHeaderSHVPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.BerichtHeaderSHV;
+using BerichtHeaderPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using BijlagePauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.Bijlage;
 using BerichtExtensieModelPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.BerichtExtensieType;
 using ShvBerichtPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.ShvBericht;
@@ -204,7 +204,7 @@ using ShvBerichtPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.Beri
 using ShvKnooppuntBerichtBevestigingPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.ShvService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntFoutPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSEPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.SeService.BerichtHeaderSE;
 using BerichtHeaderSEPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using SeBerichtPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.SeService.SeBericht;
@@ -212,7 +212,7 @@ using SeBerichtSEPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.Ber
 using ShvKnooppuntBerichtBevestigingSEPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.SeService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingSEPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutSEPauzeSignaal = SoapEndpoint.Service.Flows.PauzeSignaal.v1.SeService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTSEPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntFoutSEPauzeSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSHVShvSignaal = SoapEndpoint.Service.Flows.ShvSignaal.v1.ShvService.BerichtHeaderSHV;
 using BerichtHeaderSHVShvSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using BijlageShvSignaal = SoapEndpoint.Service.Flows.ShvSignaal.v1.ShvService.Bijlage;
@@ -222,7 +222,7 @@ using ShvBerichtShvSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.Berich
 using ShvKnooppuntBerichtBevestigingShvSignaal = SoapEndpoint.Service.Flows.ShvSignaal.v1.ShvService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingShvSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutShvSignaal = SoapEndpoint.Service.Flows.ShvSignaal.v1.ShvService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTShvSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntFoutShvSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSHVVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.ShvService.BerichtHeaderSHV;
 using BerichtHeaderSHVVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using ShvBerichtVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.ShvService.ShvBericht;
@@ -230,7 +230,7 @@ using ShvBerichtVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.Beri
 using ShvKnooppuntBerichtBevestigingVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.ShvService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.ShvService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntFoutVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 using BerichtHeaderSEVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.SeService.BerichtHeaderSE;
 using BerichtHeaderSEVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.BerichtHeaderModel;
 using SeBerichtVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.SeService.SeBericht;
@@ -238,7 +238,7 @@ using SeBerichtSEVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Flows.Ber
 using ShvKnooppuntBerichtBevestigingSEVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.SeService.ShvKnooppuntBerichtBevestiging;
 using ShvKnooppuntBerichtBevestigingSEVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntBerichtBevestigingModel;
 using ShvKnooppuntFoutSEVroegSignaal = SoapEndpoint.Service.Flows.VroegSignaal.v1.SeService.ShvKnooppuntFout;
-using ShvKnooppuntFOUTSEVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
+using ShvKnooppuntFoutSEVroegSignaalModel = SoapEndpoint.Service.Proxy.Models.Systeem.ShvKnooppuntFoutModel;
 
 namespace SoapEndpoint.Service.Proxy;
 
@@ -406,7 +406,7 @@ public partial class MappingProfileV2 : Profile
 
         CreateMap<SeBerichtWaarborgfonds, SeBerichtWaarborgfondsModel>()
             .ReverseMap();
-        CreateMap<ShvKnooppuntBerichtBevestigingWaarborgfondsSE, ShvKnooppuntBerichtBevestigingWaarborgfondsSESModel>()
+        CreateMap<ShvKnooppuntBerichtBevestigingWaarborgfondsSE, ShvKnooppuntBerichtBevestigingWaarborgfondsSEModel>()
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
@@ -444,7 +444,7 @@ public partial class MappingProfileV2 : Profile
 
         CreateMap<SeBerichtWaarborgfondsSE, SeBerichtWaarborgfondsSEModel>()
             .ReverseMap();
-        CreateMap<ShvKnooppuntBerichtBevestigingWaarborgfondsSESv2, ShvKnooppuntBerichtBevestigingWaarborgfondsSESv2Model>()
+        CreateMap<ShvKnooppuntBerichtBevestigingWaarborgfondsSEv2, ShvKnooppuntBerichtBevestigingWaarborgfondsSEv2Model>()
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
@@ -466,7 +466,7 @@ public partial class MappingProfileV2 : Profile
         CreateMap<ShvBerichtWaarborgfondsv2, ShvBerichtWaarborgfondsModelv2>()
             .ReverseMap();
         
-        CreateMap<ShvKnooppuntBerichtBevestigingWaarborgfondsSHV, ShvKnooppuntBerichtBevestigingWaarborgfondsSHShModel>()
+        CreateMap<ShvKnooppuntBerichtBevestigingWaarborgfondsSHV, ShvKnooppuntBerichtBevestigingWaarborgfondsSHVModel>()
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
@@ -512,7 +512,7 @@ public partial class MappingProfileV2 : Profile
         //Inventarisatie create map end
         
         //BrEnHf create map start
-        CreateMap<BerichtSHVBrEnHf, BerichtModelBrEnHf>()
+        CreateMap<BerichtHeaderSHVBrEnHf, BerichtHeaderBrEnHfModel>()
             .ReverseMap();
         
         CreateMap<BijlageBrEnHf, BijlageModel>()
@@ -530,7 +530,7 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutBrEnHf, ShvKnooppuntFOUTrBrEnHfModel>()
+        CreateMap<ShvKnooppuntFoutBrEnHf, ShvKnooppuntFoutBrEnHfModel>()
             .ReverseMap();
         
         CreateMap<BerichtHeaderSEBrEnHf, BerichtHeaderSeBrEnHfModel>()
@@ -539,11 +539,11 @@ public partial class MappingProfileV2 : Profile
             .ReverseMap();
         CreateMap<SeBerichtBrEnHf, SeBerichtBrEnHfModel>()
             .ReverseMap();
-        CreateMap<ShvKnooppuntBerichtBevestigingBrEnHF, ShvKnooppuntBerichtBevestigingBrEnHFModel>()
+        CreateMap<ShvKnooppuntBerichtBevestigingSEBrEnHf, ShvKnooppuntBerichtBevestigingSEBrEnHfModel>()
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutBrEnHF, ShvKnooppuntFOUTBrEnHFModel>()
+        CreateMap<ShvKnooppuntFoutSEBrEnHf, ShvKnooppuntFoutSEBrEnHfModel>()
             .ReverseMap();
         //BrEnHf create map end
         
@@ -565,7 +565,7 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutBewindvoering, ShvKnooppuntFOUTBewindvoeringModel>()
+        CreateMap<ShvKnooppuntFoutBewindvoering, ShvKnooppuntFoutBewindvoeringModel>()
             .ReverseMap();
         
         CreateMap<BerichtHeaderSEBewindvoering, BerichtHeaderSEBewindvoeringModel>()
@@ -578,12 +578,12 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutSEBewindvoering, ShvKnooppuntFOUTSEBewindvoeringModel>()
+        CreateMap<ShvKnooppuntFoutSEBewindvoering, ShvKnooppuntFoutSEBewindvoeringModel>()
             .ReverseMap();
         //Bewindvoering create map end
         
         //PauzeSignaal create map start
-        CreateMap<BerichtSHVPauzeSignaal, BerichtModelPauzeSignaal>()
+        CreateMap<BerichtHeaderSHVPauzeSignaal, BerichtHeaderPauzeSignaalModel>()
             .ReverseMap();
         
         CreateMap<BijlagePauzeSignaal, BijlageModel>()
@@ -602,7 +602,7 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutPauzeSignaal, ShvKnooppuntFOUTPauzeSignaalModel>()
+        CreateMap<ShvKnooppuntFoutPauzeSignaal, ShvKnooppuntFoutPauzeSignaalModel>()
             .ReverseMap();
         
         CreateMap<BerichtHeaderSEPauzeSignaal, BerichtHeaderSEPauzeSignaalModel>()
@@ -616,7 +616,7 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutSEPauzeSignaal, ShvKnooppuntFOUTSEPauzeSignaalModel>()
+        CreateMap<ShvKnooppuntFoutSEPauzeSignaal, ShvKnooppuntFoutSEPauzeSignaalModel>()
             .ReverseMap();
         //PauzeSignaal create map end
         
@@ -639,7 +639,7 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutShvSignaal, ShvKnooppuntFOUTShvSignaalModel>()
+        CreateMap<ShvKnooppuntFoutShvSignaal, ShvKnooppuntFoutShvSignaalModel>()
             .ReverseMap();
         //ShvSignaal create map end
         
@@ -656,7 +656,7 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutVroegSignaal, ShvKnooppuntFOUTVroegSignaalModel>()
+        CreateMap<ShvKnooppuntFoutVroegSignaal, ShvKnooppuntFoutVroegSignaalModel>()
             .ReverseMap();
 
         CreateMap<BerichtHeaderSEVroegSignaal, BerichtHeaderSEVroegSignaalModel>()
@@ -670,7 +670,7 @@ public partial class MappingProfileV2 : Profile
             .ForMember(x => x.Errors, opt => opt.Ignore())
             .ForMember(x => x.ErrorCodes, opt => opt.Ignore())
             .ReverseMap();
-        CreateMap<ShvKnooppuntFoutSEVroegSignaal, ShvKnooppuntFOUTSEVroegSignaalModel>()
+        CreateMap<ShvKnooppuntFoutSEVroegSignaal, ShvKnooppuntFoutSEVroegSignaalModel>()
             .ReverseMap();
         //VroegSignaal create map end
     }
