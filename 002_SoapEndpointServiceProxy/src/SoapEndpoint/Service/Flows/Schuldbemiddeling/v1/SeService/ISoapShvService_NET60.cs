@@ -1,2 +1,0 @@
-namespace SoapEndpoint.Service.Flows.Schuldbemiddeling.v1.SeService {
-}
